@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+
+using Android.Runtime;
+
+namespace Com.Tencent.Smtt.Export.External.Interfaces {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.smtt.export.external.interfaces']/interface[@name='IconListener']"
+	[Register ("com/tencent/smtt/export/external/interfaces/IconListener", "", "Com.Tencent.Smtt.Export.External.Interfaces.IIconListenerInvoker")]
+	public interface IIconListener : global::Android.Runtime.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.smtt.export.external.interfaces']/interface[@name='IconListener']/method[@name='onReceivedIcon' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='android.graphics.Bitmap']]"
+		[Register ("onReceivedIcon", "(Ljava/lang/String;Landroid/graphics/Bitmap;)V", "GetOnReceivedIcon_Ljava_lang_String_Landroid_graphics_Bitmap_Handler:Com.Tencent.Smtt.Export.External.Interfaces.IIconListenerInvoker, com.tencent.tbs.tbssdk.sdk.44076")]
+		void OnReceivedIcon (string? p0, global::Android.Graphics.Bitmap? p1);
+
+	}
+}

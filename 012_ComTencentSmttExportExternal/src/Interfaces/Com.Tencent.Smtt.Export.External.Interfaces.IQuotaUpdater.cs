@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+
+using Android.Runtime;
+
+namespace Com.Tencent.Smtt.Export.External.Interfaces {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.tencent.smtt.export.external.interfaces']/interface[@name='QuotaUpdater']"
+	[Register ("com/tencent/smtt/export/external/interfaces/QuotaUpdater", "", "Com.Tencent.Smtt.Export.External.Interfaces.IQuotaUpdaterInvoker")]
+	public interface IQuotaUpdater : global::Android.Runtime.IJavaObject {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.smtt.export.external.interfaces']/interface[@name='QuotaUpdater']/method[@name='updateQuota' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("updateQuota", "(J)V", "GetUpdateQuota_JHandler:Com.Tencent.Smtt.Export.External.Interfaces.IQuotaUpdaterInvoker, com.tencent.tbs.tbssdk.sdk.44076")]
+		void UpdateQuota (long p0);
+
+	}
+}

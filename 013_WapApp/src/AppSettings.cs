@@ -1,0 +1,7 @@
+namespace WapApp
+{
+    public class AppSettings
+    {
+        public const string TransitionMessage = "Transition";
+    }
+}

@@ -1,0 +1,6 @@
+namespace WapApp.WebViewExtension.JsBridge.Route
+{
+    public class RouteOutputDto
+    {
+    }
+}
