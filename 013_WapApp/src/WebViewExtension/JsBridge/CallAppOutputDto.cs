@@ -12,6 +12,11 @@ namespace WapApp.WebViewExtension.JsBridge
             Data = data ?? default(T);
         }
 
+        public CallAppOutputDto(CallAppOutputStatus status = CallAppOutputStatus.Success, T valueDto = default(T))
+            : this(status, "", valueDto)
+        {
+        }
+
 
         public CallAppOutputStatus Status { get; set; }
 
