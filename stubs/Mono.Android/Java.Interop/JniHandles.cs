@@ -1,0 +1,198 @@
+// Stand-in for the Java VM behind Xamarin.Android's JNI layer. There is no JVM here: a handle is a
+// number that this table hands out, with the Java class it stands for, the text of a Java string made by
+// JNIEnv.NewString, the elements of an array, and the managed peer bound to it. Every Java call succeeds
+// and is printed as one line "java> class.method args".
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+
+namespace Java.Interop
+{
+	internal static class JniHandles
+	{
+		internal sealed class Entry
+		{
+			public string ClassName = "java/lang/Object";
+			public string? Text;
+			public Array? Elements;
+			public IJavaPeerable? Peer;
+			public string? MethodName, MethodSignature;
+		}
+
+		static readonly object gate = new object ();
+		static readonly Dictionary<IntPtr, Entry> entries = new Dictionary<IntPtr, Entry> ();
+		static long next = 0x1000;
+
+		public static IntPtr New (string className, string? text = null, Array? elements = null)
+		{
+			lock (gate) {
+				var handle = new IntPtr (next += 4);
+				entries [handle] = new Entry { ClassName = className, Text = text, Elements = elements };
+				return handle;
+			}
+		}
+
+		public static Entry? Get (IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			lock (gate)
+				return entries.TryGetValue (handle, out var e) ? e : null;
+		}
+
+		public static void Bind (IntPtr handle, IJavaPeerable peer)
+		{
+			if (handle == IntPtr.Zero)
+				return;
+			lock (gate) {
+				if (!entries.TryGetValue (handle, out var e))
+					entries [handle] = e = new Entry { ClassName = JniName (peer.GetType ()) };
+				e.Peer = peer;
+			}
+		}
+
+		public static void Delete (IntPtr handle, bool evenWithPeer = false)
+		{
+			lock (gate) {
+				if (entries.TryGetValue (handle, out var e) && (e.Peer == null || evenWithPeer))
+					entries.Remove (handle);
+			}
+		}
+
+		/// <summary>The Java name of a managed type: that of its own or nearest bound base's Register attribute.</summary>
+		public static string JniName (Type type)
+		{
+			for (var t = type; t != null; t = t.BaseType) {
+				var reg = t.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false);
+				if (reg != null && reg.Name.Contains ('/'))
+					return t == type ? reg.Name : type.FullName!.Replace ('.', '/');
+			}
+			return type.FullName!.Replace ('.', '/');
+		}
+
+		/// <summary>The managed peer of a handle, made as Xamarin makes it: the type's (IntPtr, JniHandleOwnership)
+		/// constructor, or its Invoker for an interface or an abstract class.</summary>
+		public static object? Peer (IntPtr handle, Type type)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var entry = Get (handle);
+			if (entry?.Peer != null && type.IsInstanceOfType (entry.Peer))
+				return entry.Peer;
+			if (type == typeof (string))
+				return entry?.Text;
+			var concrete = type;
+			if (type.IsInterface || type.IsAbstract)
+				concrete = InvokerOf (type) ?? throw new InvalidCastException ($"No invoker for {type.FullName}");
+			var ctor = concrete.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+					new [] { typeof (IntPtr), typeof (Android.Runtime.JniHandleOwnership) }, null)
+				?? throw new InvalidCastException ($"{concrete.FullName} has no (IntPtr, JniHandleOwnership) constructor");
+			var peer = ctor.Invoke (new object [] { handle, Android.Runtime.JniHandleOwnership.DoNotTransfer });
+			if (entry != null && entry.Peer == null && peer is IJavaPeerable p)
+				entry.Peer = p;
+			return peer;
+		}
+
+		static Type? InvokerOf (Type type)
+		{
+			var reg = type.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false);
+			var names = new List<string> ();
+			if (type.IsInterface && !string.IsNullOrEmpty (reg?.Connector))
+				names.Add (reg!.Connector!.Split (',') [0].Trim ());
+			names.Add (type.FullName + "Invoker");
+			var generic = type.IsGenericType ? type.GetGenericTypeDefinition () : type;
+			foreach (var name in names) {
+				var t = type.Assembly.GetType (name) ?? Type.GetType (name);
+				if (t == null)
+					t = AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name)).FirstOrDefault (x => x != null);
+				if (t != null)
+					return t;
+			}
+			return null;
+		}
+
+		/// <summary>Prints one Java call.</summary>
+		public static unsafe void Trace (string className, string encodedMember, JniArgumentValue* args)
+		{
+			var dot = encodedMember.IndexOf ('.');
+			var name = dot < 0 ? encodedMember : encodedMember.Substring (0, dot);
+			var sig = dot < 0 ? "()V" : encodedMember.Substring (dot + 1);
+			var parts = new List<string> ();
+			int i = 0;
+			foreach (var kind in Parameters (sig))
+				parts.Add (args == null ? "?" : Describe (kind, args [i++]));
+			Write ($"{className.Replace ('/', '.')}.{name} {string.Join (" ", parts)}");
+		}
+
+		public static void Write (string line)
+		{
+			Console.WriteLine ("java> " + line.TrimEnd ());
+		}
+
+		public static string Describe (char kind, JniArgumentValue v)
+		{
+			switch (kind) {
+			case 'Z': return v.z ? "true" : "false";
+			case 'B': return v.b.ToString ();
+			case 'C': return "'" + v.c + "'";
+			case 'S': return v.s.ToString ();
+			case 'I': return v.i.ToString ();
+			case 'J': return v.j.ToString ();
+			case 'F': return v.f.ToString (System.Globalization.CultureInfo.InvariantCulture);
+			case 'D': return v.d.ToString (System.Globalization.CultureInfo.InvariantCulture);
+			}
+			return DescribeObject (v.l);
+		}
+
+		public static string DescribeObject (IntPtr handle)
+		{
+			if (handle == IntPtr.Zero)
+				return "null";
+			var e = Get (handle);
+			if (e?.Text != null)
+				return "\"" + e.Text + "\"";
+			var name = e?.ClassName ?? "java/lang/Object";
+			return name.Substring (name.LastIndexOf ('/') + 1) + "@" + handle.ToString ("x");
+		}
+
+		/// <summary>The kinds of a JNI signature's parameters: one letter each, L for any reference.</summary>
+		public static IEnumerable<char> Parameters (string sig)
+		{
+			int i = sig.IndexOf ('(') + 1;
+			while (i > 0 && i < sig.Length && sig [i] != ')') {
+				char c = sig [i];
+				if (c == '[') {
+					while (sig [i] == '[') i++;
+					if (sig [i] == 'L') i = sig.IndexOf (';', i);
+					i++;
+					yield return 'L';
+				} else if (c == 'L') {
+					i = sig.IndexOf (';', i) + 1;
+					yield return 'L';
+				} else {
+					i++;
+					yield return c;
+				}
+			}
+		}
+
+		/// <summary>The Java class a signature returns, for the new empty object that a call answers.</summary>
+		public static string ReturnClass (string encodedMember)
+		{
+			var close = encodedMember.LastIndexOf (')');
+			var ret = close < 0 ? encodedMember.Substring (encodedMember.IndexOf ('.') + 1) : encodedMember.Substring (close + 1);
+			if (ret.StartsWith ("L") && ret.EndsWith (";"))
+				return ret.Substring (1, ret.Length - 2);
+			return ret.StartsWith ("[") ? "[" : "java/lang/Object";
+		}
+
+		/// <summary>The result of a Java call that answers an object: an empty array, or a new empty object.</summary>
+		public static IntPtr NewResult (string encodedMember)
+		{
+			var cls = ReturnClass (encodedMember);
+			return cls == "[" ? New ("[", elements: Array.Empty<object> ()) : New (cls);
+		}
+	}
+}
