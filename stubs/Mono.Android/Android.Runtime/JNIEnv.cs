@@ -197,3 +197,9 @@ namespace Android.Runtime
 			=> instance == null ? null! : instance as TResult ?? (TResult) JniHandles.Peer (instance.Handle, typeof (TResult))!;
 	}
 }
+
+namespace Android.Runtime
+{
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+	public sealed class GeneratedEnumAttribute : Attribute { }
+}

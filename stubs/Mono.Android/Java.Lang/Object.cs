@@ -138,3 +138,20 @@ namespace Java.Lang
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
+
+namespace Java.Lang
+{
+	[Register ("java/lang/IllegalStateException", DoNotGenerateAcw = true)]
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string? message) : base (message) { }
+		protected IllegalStateException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
+	public class RuntimeException : Exception
+	{
+		public RuntimeException (string? message) : base (message) { }
+		protected RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
