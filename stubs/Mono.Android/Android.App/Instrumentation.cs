@@ -25,7 +25,7 @@ namespace Android.App
 			var app = (Application) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 				type.GetConstructor (Type.EmptyTypes) != null ? null : new object [] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }, null)!;
 			Application.Context = app;
-			app.Attach (context);
+			app.Attach (context ?? new ContextImpl ());
 			return app;
 		}
 
@@ -89,6 +89,10 @@ namespace Android.App
 			return AndroidPackage.AppTypes.FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) &&
 				(t.GetCustomAttribute<ActivityAttribute> ()?.Name == intent.ClassName || t.FullName == intent.ClassName));
 		}
+	}
+
+	sealed class ContextImpl : Context
+	{
 	}
 
 	public class ActivityNotFoundException : Android.Util.AndroidException

@@ -118,6 +118,12 @@ namespace Android.Views
 		}
 
 		internal override View? Find (int id) => base.Find (id) ?? children.Select (c => c.Find (id)).FirstOrDefault (v => v != null);
+
+		[Register ("android/view/ViewGroup$LayoutParams", DoNotGenerateAcw = true)]
+		public class LayoutParams : Java.Lang.Object
+		{
+			protected LayoutParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+		}
 	}
 
 	public class InflateException : Java.Lang.Exception

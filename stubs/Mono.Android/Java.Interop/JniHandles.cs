@@ -10,7 +10,7 @@ using System.Text;
 
 namespace Java.Interop
 {
-	internal static class JniHandles
+	public static class JniHandles
 	{
 		internal sealed class Entry
 		{
@@ -25,7 +25,7 @@ namespace Java.Interop
 		static readonly Dictionary<IntPtr, Entry> entries = new Dictionary<IntPtr, Entry> ();
 		static long next = 0x1000;
 
-		public static IntPtr New (string className, string? text = null, Array? elements = null)
+		internal static IntPtr New (string className, string? text = null, Array? elements = null)
 		{
 			lock (gate) {
 				var handle = new IntPtr (next += 4);
@@ -34,7 +34,7 @@ namespace Java.Interop
 			}
 		}
 
-		public static Entry? Get (IntPtr handle)
+		internal static Entry? Get (IntPtr handle)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
@@ -42,7 +42,7 @@ namespace Java.Interop
 				return entries.TryGetValue (handle, out var e) ? e : null;
 		}
 
-		public static void Bind (IntPtr handle, IJavaPeerable peer)
+		internal static void Bind (IntPtr handle, IJavaPeerable peer)
 		{
 			if (handle == IntPtr.Zero)
 				return;
@@ -53,7 +53,7 @@ namespace Java.Interop
 			}
 		}
 
-		public static void Delete (IntPtr handle, bool evenWithPeer = false)
+		internal static void Delete (IntPtr handle, bool evenWithPeer = false)
 		{
 			lock (gate) {
 				if (entries.TryGetValue (handle, out var e) && (e.Peer == null || evenWithPeer))
@@ -62,7 +62,7 @@ namespace Java.Interop
 		}
 
 		/// <summary>The Java name of a managed type: that of its own or nearest bound base's Register attribute.</summary>
-		public static string JniName (Type type)
+		internal static string JniName (Type type)
 		{
 			for (var t = type; t != null; t = t.BaseType) {
 				var reg = t.GetCustomAttribute<Android.Runtime.RegisterAttribute> (false);
@@ -74,7 +74,7 @@ namespace Java.Interop
 
 		/// <summary>The managed peer of a handle, made as Xamarin makes it: the type's (IntPtr, JniHandleOwnership)
 		/// constructor, or its Invoker for an interface or an abstract class.</summary>
-		public static object? Peer (IntPtr handle, Type type)
+		internal static object? Peer (IntPtr handle, Type type)
 		{
 			if (handle == IntPtr.Zero)
 				return null;
@@ -113,8 +113,16 @@ namespace Java.Interop
 			return null;
 		}
 
+		/// <summary>The live managed peers of a type, oldest first: what the Java side holds of the app's
+		/// objects (the host reaches the app's web view clients and JavaScript interfaces through them).</summary>
+		public static IReadOnlyList<T> Peers<T> () where T : class
+		{
+			lock (gate)
+				return entries.Values.Select (e => e.Peer).OfType<T> ().Distinct ().ToList ();
+		}
+
 		/// <summary>Prints one Java call.</summary>
-		public static unsafe void Trace (string className, string encodedMember, JniArgumentValue* args)
+		internal static unsafe void Trace (string className, string encodedMember, JniArgumentValue* args)
 		{
 			var dot = encodedMember.IndexOf ('.');
 			var name = dot < 0 ? encodedMember : encodedMember.Substring (0, dot);
@@ -126,12 +134,12 @@ namespace Java.Interop
 			Write ($"{className.Replace ('/', '.')}.{name} {string.Join (" ", parts)}");
 		}
 
-		public static void Write (string line)
+		internal static void Write (string line)
 		{
 			Console.WriteLine ("java> " + line.TrimEnd ());
 		}
 
-		public static string Describe (char kind, JniArgumentValue v)
+		internal static string Describe (char kind, JniArgumentValue v)
 		{
 			switch (kind) {
 			case 'Z': return v.z ? "true" : "false";
@@ -146,7 +154,7 @@ namespace Java.Interop
 			return DescribeObject (v.l);
 		}
 
-		public static string DescribeObject (IntPtr handle)
+		internal static string DescribeObject (IntPtr handle)
 		{
 			if (handle == IntPtr.Zero)
 				return "null";
@@ -158,7 +166,7 @@ namespace Java.Interop
 		}
 
 		/// <summary>The kinds of a JNI signature's parameters: one letter each, L for any reference.</summary>
-		public static IEnumerable<char> Parameters (string sig)
+		internal static IEnumerable<char> Parameters (string sig)
 		{
 			int i = sig.IndexOf ('(') + 1;
 			while (i > 0 && i < sig.Length && sig [i] != ')') {
@@ -179,7 +187,7 @@ namespace Java.Interop
 		}
 
 		/// <summary>The Java class a signature returns, for the new empty object that a call answers.</summary>
-		public static string ReturnClass (string encodedMember)
+		internal static string ReturnClass (string encodedMember)
 		{
 			var close = encodedMember.LastIndexOf (')');
 			var ret = close < 0 ? encodedMember.Substring (encodedMember.IndexOf ('.') + 1) : encodedMember.Substring (close + 1);
@@ -189,7 +197,7 @@ namespace Java.Interop
 		}
 
 		/// <summary>The result of a Java call that answers an object: an empty array, or a new empty object.</summary>
-		public static IntPtr NewResult (string encodedMember)
+		internal static IntPtr NewResult (string encodedMember)
 		{
 			var cls = ReturnClass (encodedMember);
 			return cls == "[" ? New ("[", elements: Array.Empty<object> ()) : New (cls);

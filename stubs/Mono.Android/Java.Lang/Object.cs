@@ -65,6 +65,9 @@ namespace Java.Lang
 		public override string? ToString () => JniHandles.Get (handle)?.Text ?? base.ToString ();
 
 		public static implicit operator Object? (string? value) => value == null ? null : new String (value);
+
+		public static implicit operator Object? (Object []? value) =>
+			value == null ? null : new Object (JniHandles.New ("[Ljava/lang/Object;", elements: value), JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
@@ -153,5 +156,15 @@ namespace Java.Lang
 	{
 		public RuntimeException (string? message) : base (message) { }
 		protected RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Java.Lang
+{
+	[Register ("java/lang/IllegalArgumentException", DoNotGenerateAcw = true)]
+	public class IllegalArgumentException : RuntimeException
+	{
+		public IllegalArgumentException (string? message) : base (message) { }
+		protected IllegalArgumentException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

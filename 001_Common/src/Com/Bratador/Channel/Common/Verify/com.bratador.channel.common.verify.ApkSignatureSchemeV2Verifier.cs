@@ -194,7 +194,7 @@ namespace Com.Bratador.Channel.Common.Verify {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 					__args [0] = new global::Java.Interop.JniArgumentValue (native_message);
 					// A null cause is passed to Java as a null reference.
-					__args [1] = new global::Java.Interop.JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+					__args [1] = new global::Java.Interop.JniArgumentValue ((cause == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 					global::Java.Interop.JniObjectReference __o  = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 					SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);

@@ -1,0 +1,8 @@
+using System;
+
+/// <summary>
+/// Native call shapes of this assembly's callbacks: a JNI environment pointer and the object, then the Java arguments.
+/// </summary>
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PPILLI_Z (IntPtr jnienv, IntPtr klass, int p0, IntPtr p1, IntPtr p2, int p3);
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);

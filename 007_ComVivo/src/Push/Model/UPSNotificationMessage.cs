@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Vivo.Push.Model {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.vivo.push.model']/class[@name='UPSNotificationMessage']"
+	[global::Android.Runtime.Register ("com/vivo/push/model/UPSNotificationMessage", DoNotGenerateAcw=true)]
+	public class UPSNotificationMessage : global::Java.Lang.Object {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/vivo/push/model/UPSNotificationMessage", typeof (UPSNotificationMessage));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected UPSNotificationMessage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
