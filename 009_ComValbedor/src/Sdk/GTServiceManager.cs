@@ -40,7 +40,7 @@ namespace Com.Valbedor.Sdk
 		/// </summary>
 		protected GTServiceManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public static GTServiceManager Instance {
+		public static unsafe GTServiceManager Instance {
 			[Register ("getInstance", "()Lcom/valbedor/sdk/GTServiceManager;", "")]
 			get {
 				// The static call returns a local reference; TransferLocalRef below hands it to

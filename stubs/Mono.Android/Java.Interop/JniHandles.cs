@@ -160,7 +160,7 @@ namespace Java.Interop
 				return "null";
 			var e = Get (handle);
 			if (e?.Text != null)
-				return "\"" + e.Text + "\"";
+				return "\"" + e.Text.Replace ("\r", "").Replace ("\n", "\\n") + "\"";
 			var name = e?.ClassName ?? "java/lang/Object";
 			return name.Substring (name.LastIndexOf ('/') + 1) + "@" + handle.ToString ("x");
 		}

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Lorleto.Gtc.Base.Http {
 	[Register ("com/lorleto/gtc/base/http/ResponseBody", DoNotGenerateAcw = true)]
-	internal class ResponseBodyInvoker : ResponseBody {
+	internal unsafe class ResponseBodyInvoker : ResponseBody {
 		/// <summary>
 		/// The JNI type name here must match the Register attribute, or method lookups resolve
 		/// against the wrong Java class.

@@ -5,23 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Valbedor.Push.Extension.Mod {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.valbedor.push.extension.mod']/interface[@name='PushMessageInterface']"
-	[Register ("com/valbedor/push/extension/mod/PushMessageInterface", "", "Com.Valbedor.Push.Extension.Mod.IPushMessageInterfaceInvoker", DoNotGenerateAcw=true)]
-	public partial interface IPushMessageInterface : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valbedor.push.extension.mod']/interface[@name='PushMessageInterface']/method[@name='executeAction' and count(parameter)=2 and parameter[1][@type='com.valbedor.push.extension.mod.PushTaskBean'] and parameter[2][@type='com.valbedor.push.extension.mod.BaseActionBean']]"
-		[Register ("executeAction", "(Lcom/valbedor/push/extension/mod/PushTaskBean;Lcom/valbedor/push/extension/mod/BaseActionBean;)Z", "GetExecuteAction_Lcom_valbedor_push_extension_mod_PushTaskBean_Lcom_valbedor_push_extension_mod_BaseActionBean_Handler:Com.Valbedor.Push.Extension.Mod.IPushMessageInterfaceInvoker, com.lorleto.obrelin.3.1.1.0")]
-		bool ExecuteAction (global::Com.Valbedor.Push.Extension.Mod.PushTaskBean p0, global::Com.Valbedor.Push.Extension.Mod.BaseActionBean p1);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valbedor.push.extension.mod']/interface[@name='PushMessageInterface']/method[@name='parseAction' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
-		[Register ("parseAction", "(Lorg/json/JSONObject;)Lcom/valbedor/push/extension/mod/BaseActionBean;", "GetParseAction_Lorg_json_JSONObject_Handler:Com.Valbedor.Push.Extension.Mod.IPushMessageInterfaceInvoker, com.lorleto.obrelin.3.1.1.0")]
-		global::Com.Valbedor.Push.Extension.Mod.BaseActionBean? ParseAction (global::Org.Json.JSONObject? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valbedor.push.extension.mod']/interface[@name='PushMessageInterface']/method[@name='prepareExecuteAction' and count(parameter)=2 and parameter[1][@type='com.valbedor.push.extension.mod.PushTaskBean'] and parameter[2][@type='com.valbedor.push.extension.mod.BaseActionBean']]"
-		[Register ("prepareExecuteAction", "(Lcom/valbedor/push/extension/mod/PushTaskBean;Lcom/valbedor/push/extension/mod/BaseActionBean;)Lcom/valbedor/push/extension/mod/PushMessageInterface$ActionPrepareState;", "GetPrepareExecuteAction_Lcom_valbedor_push_extension_mod_PushTaskBean_Lcom_valbedor_push_extension_mod_BaseActionBean_Handler:Com.Valbedor.Push.Extension.Mod.IPushMessageInterfaceInvoker, com.lorleto.obrelin.3.1.1.0")]
-		global::Com.Valbedor.Push.Extension.Mod.PushMessageInterfaceActionPrepareState PrepareExecuteAction (global::Com.Valbedor.Push.Extension.Mod.PushTaskBean p0, global::Com.Valbedor.Push.Extension.Mod.BaseActionBean p1);
-
-	}
 
 	[global::Android.Runtime.Register ("com/valbedor/push/extension/mod/PushMessageInterface", DoNotGenerateAcw=true)]
 	internal class IPushMessageInterfaceInvoker : global::Java.Lang.Object, IPushMessageInterface {

@@ -1,0 +1,17 @@
+using System;
+
+/// <summary>
+/// Native call shapes of this assembly: after _JniMarshal_, "PP" is the JNI environment and the
+/// class or instance handle, the letters before the underscore are parameters, the letter after is
+/// the return.
+/// </summary>
+internal delegate int _JniMarshal_PP_I (IntPtr jnienv, IntPtr klass);
+internal delegate long _JniMarshal_PP_J (IntPtr jnienv, IntPtr klass);
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr jnienv, IntPtr klass);
+internal delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+internal delegate void _JniMarshal_PPI_V (IntPtr jnienv, IntPtr klass, int p0);
+internal delegate void _JniMarshal_PPJ_V (IntPtr jnienv, IntPtr klass, long p0);
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
+internal delegate void _JniMarshal_PPZ_V (IntPtr jnienv, IntPtr klass, bool p0);
+internal delegate void _JniMarshal_PPLZZZL_V (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, bool p2, bool p3, IntPtr p4);
+internal delegate void _JniMarshal_PPLZZZLZ_V (IntPtr jnienv, IntPtr klass, IntPtr p0, bool p1, bool p2, bool p3, IntPtr p4, bool p5);
