@@ -4,6 +4,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using Android.Content;
 using Xamarin.Forms.Internals;
@@ -92,8 +93,11 @@ namespace Xamarin.Forms.Platform.Android
 		/// <summary>Gives every element of a shown tree that has none the renderer registered for it.</summary>
 		internal static void Realize (Element element, Context context)
 		{
-			if (element is VisualElement visual && GetRenderer (visual) == null)
+			if (element is VisualElement visual && GetRenderer (visual) == null) {
 				CreateRendererWithContext (visual, context);
+				// As the backend's renderers do: the element is now on screen (queued alerts go out).
+				typeof (VisualElement).GetProperty ("IsPlatformEnabled", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)!.SetValue (visual, true);
+			}
 			var children = element is NavigationPage nav
 				? (nav.CurrentPage == null ? Enumerable.Empty<Element> () : new Element [] { nav.CurrentPage })
 				: ((IElementController) element).LogicalChildren.ToArray ();

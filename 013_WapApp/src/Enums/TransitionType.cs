@@ -13,6 +13,9 @@ namespace WapApp.Enums
         SlideFromLeft = 4,
         SlideFromRight = 5,
         SlideFromTop = 6,
-        SlideFromBottom = 7
+        SlideFromBottom = 7,
+        LowSlideFromBottom = 8,
+        HighSlideFromRight = 9,
+        HighSlideFromLeft = 10
     }
 }

@@ -1,3 +1,4 @@
+[assembly: Xamarin.Forms.ExportRenderer(typeof(WapApp.WebViewExtension.HybridWebView), typeof(WapApp.Droid.WebViewExtension.HybridWebViewRenderer))]
 namespace WapApp.Droid.WebViewExtension {
     public class HybridWebViewRenderer : Xamarin.Forms.Platform.Android.ViewRenderer<WapApp.WebViewExtension.HybridWebView, Com.Tencent.Smtt.Sdk.WebView> {
         private Android.Content.Context _context;

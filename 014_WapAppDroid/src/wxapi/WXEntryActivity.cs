@@ -8,7 +8,6 @@ using Com.Tencent.MM.Opensdk.Modelmsg;
 using Com.Tencent.MM.Opensdk.Openapi;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using WapApp.Droid.Common;
 using WapApp.WebService.WeChat;
 using WebResp = Com.Tencent.MM.Opensdk.Modelmsg.SendAuth.Resp;
 

@@ -23,7 +23,7 @@ namespace Android.App
 		public static Application NewApplication (Type type, Context? context)
 		{
 			var app = (Application) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
-				type.GetConstructor (Type.EmptyTypes) != null ? null : new object [] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }, null)!;
+				type.GetConstructor (Type.EmptyTypes) != null ? null : new object [] { Java.Interop.JniHandles.New (Java.Interop.JniHandles.JniName (type)), JniHandleOwnership.DoNotTransfer }, null)!;
 			Application.Context = app;
 			app.Attach (context ?? new ContextImpl ());
 			return app;

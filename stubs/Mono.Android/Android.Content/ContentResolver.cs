@@ -35,7 +35,7 @@ namespace Android.Content
 			if (path == null)
 				throw new Java.IO.FileNotFoundException (uri.ToString ());
 			Directory.CreateDirectory (Path.GetDirectoryName (path)!);
-			return File.Create (path);
+			return new FileStream (path, FileMode.Create, FileAccess.Write, FileShare.ReadWrite, 1);
 		}
 	}
 

@@ -9,7 +9,6 @@ using System.Net.Http;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using WapApp.Droid.Common;
 
 [assembly: Dependency(typeof(WapApp.Droid.XamarinDependencyService.Update.Update))]
 

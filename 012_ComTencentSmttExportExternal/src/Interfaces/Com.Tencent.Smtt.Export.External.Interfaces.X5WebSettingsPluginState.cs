@@ -1,0 +1,11 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Tencent.Smtt.Export.External.Interfaces {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tencent.smtt.export.external.interfaces']/class[@name='IX5WebSettings.PluginState']"
+	[global::Android.Runtime.Register ("com/tencent/smtt/export/external/interfaces/IX5WebSettings$PluginState", DoNotGenerateAcw=true)]
+	public sealed partial class X5WebSettingsPluginState : global::Java.Lang.Enum {
+		internal X5WebSettingsPluginState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
