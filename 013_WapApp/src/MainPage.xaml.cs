@@ -221,6 +221,7 @@ namespace WapApp
             catch (Exception) {
                 return null;
             }
+            if (json == null) return null;
             App.Channel = json.Value<string>("channel");
             return json.Value<string>("value");
         }

@@ -18,8 +18,6 @@ namespace WapApp.Tests
         static string RecordInstall(string channel, string value) =>
             new HttpClient().GetStringAsync("http://127.0.0.1:18080/wapapp/index.html?AppId=x&Channel=" + channel + "&Value=" + Uri.EscapeDataString(value)).Result;
 
-        static Page Top => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage;
-
         [Fact]
         public void Job1_StartLoadsTheConfiguredPageWithBothBridges()
         {
@@ -61,7 +59,7 @@ namespace WapApp.Tests
             var phone = Phone.Start(installId: id);
             phone.WaitFor("loadUrl \"http://127.0.0.1:18080/index.html?from=install\"");
             Assert.Equal("shop-3", App.Channel);
-            phone.OnMain(() => Assert.IsType<WebViewPage>(Top));
+            phone.OnMain(() => Assert.IsType<WebViewPage>(Phone.Top));
 
             var second = RecordInstall("shop-4", "{\"command\":\"Share\",\"data\":{\"userId\":\"u-4\"}}");
             phone.NewIntent("installId", second);

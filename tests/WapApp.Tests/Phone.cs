@@ -53,10 +53,7 @@ namespace WapApp.Tests
         {
             WriteConfig(minVersion, targetVersion, forced);
             if (!gatewayUp)
-            {
-                gateway?.Dispose();
-                gateway = null;
-            }
+                StopGateway();
             else if (gateway == null)
                 StartGateway();
             var phone = new Phone();
@@ -173,6 +170,15 @@ namespace WapApp.Tests
             gateway = new GatewayServer(GatewayServer.DefaultPrefix, gatewayFolder);
             gateway.Start();
         }
+
+        public static void StopGateway()
+        {
+            gateway?.Dispose();
+            gateway = null;
+        }
+
+        /// <summary>The page on top of the app's navigation stack.</summary>
+        public static Page Top => ((NavigationPage)Xamarin.Forms.Application.Current.MainPage).CurrentPage;
 
         public void Dispose() { }
 

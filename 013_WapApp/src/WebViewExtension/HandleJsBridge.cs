@@ -62,7 +62,7 @@ namespace WapApp.WebViewExtension
                         if (uri.AbsolutePath == "/v1.1/SubmitOrder/Index.aspx" || uri.AbsolutePath == "/v1.1/Account/Index.aspx")
                         {
                             var navigationStack = _page.Navigation.NavigationStack;
-                            for (var i = 1; i < navigationStack.Count - 1; i++)
+                            for (var i = navigationStack.Count - 2; i >= 1; i--)
                             {
                                 var needRemovePage = navigationStack[i];
                                 needRemovePage.Navigation.RemovePage(needRemovePage);

@@ -38,10 +38,9 @@ namespace WapApp.Droid.XamarinDependencyService.Update
 
             var httpClient = new HttpClient();
 
-            var response = await httpClient.GetAsync(url, HttpCompletionOption.ResponseHeadersRead);
-
             try
             {
+                var response = await httpClient.GetAsync(url, HttpCompletionOption.ResponseHeadersRead);
                 // 获取长度
                 long? contentLength = response.Content.Headers.ContentLength;
                 // 读取流
