@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Net.Http;
 using Android.App;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using WapApp.Pages;
 using WapApp.XamarinDependencyService.Alert;
@@ -62,7 +63,7 @@ namespace WapApp.Tests
             phone.OnMain(() => Assert.IsType<WebViewPage>(Phone.Top));
 
             var second = RecordInstall("shop-4", "{\"command\":\"Share\",\"data\":{\"userId\":\"u-4\"}}");
-            phone.NewIntent("installId", second);
+            phone.Event("install " + second);
             phone.Settle();
             Assert.Equal("shop-4", App.Channel);
             Assert.Equal("u-4", App.ShareUserId);
@@ -73,7 +74,7 @@ namespace WapApp.Tests
         {
             var phone = Phone.Start(launchParameters: "{\"command\":\"Share\",\"data\":{\"userId\":\"u-1\"}}").Ready();
             Assert.Equal("u-1", App.ShareUserId);
-            phone.NewIntent("launchParameters", "{\"command\":\"OpenWebPage\",\"data\":{\"url\":\"http://127.0.0.1:18080/index.html?from=push\"}}");
+            phone.Event("push {\"command\":\"OpenWebPage\",\"data\":{\"url\":\"http://127.0.0.1:18080/index.html?from=push\"}}");
             phone.WaitFor("loadUrl \"http://127.0.0.1:18080/index.html?from=push\"");
         }
 
@@ -81,9 +82,9 @@ namespace WapApp.Tests
         public void Job5_BackTwiceWithinTwoSecondsLeaves()
         {
             var phone = Phone.Start().Ready();
-            phone.Back();
+            phone.Event("back");
             phone.WaitFor("toast> 再按一次退出程序");
-            phone.Back();
+            phone.Event("back");
             Assert.True(phone.Activity.IsFinishing);
         }
 
@@ -105,7 +106,7 @@ namespace WapApp.Tests
             App.Channel = "store-7";
             var answer = phone.CallAppFunction("Channel.getChannel", "{}");
             Assert.Equal("store-7", answer["data"].Value<string>("channel"));
-            phone.OnMain(() => phone.Bridge.CallAppFunctionAsync("Nothing.here", "{}", "cb"));
+            phone.Call("callAppFunctionAsync", "Nothing.here", "{}");
             phone.WaitFor("toast> 未实现该功能");
         }
 
@@ -121,6 +122,70 @@ namespace WapApp.Tests
             phone.OnMain(() => shown = DependencyService.Get<IAlert>().Display("标题", "内容", "好", "不"));
             phone.Press("不");
             Assert.False(shown.Result);
+        }
+    
+        [Fact]
+        public void Job8_WeChatShareIsSentAndItsAnswerReachesThePage()
+        {
+            var phone = Phone.Start().Ready();
+            phone.Call("callAppFunctionAsync", "WeChat.sendMessageToWx", JsonConvert.SerializeObject(new { type = 1, scene = 0, mediaObjectStr = "{\"text\":\"hi\"}" }), "cbShare");
+            phone.WaitFor("wechat> sendMessage scene=0 text \"hi\"");
+            phone.Event("wechat 2 0");
+            Assert.Equal(0, phone.Callback("cbShare").Value<int>("status"));
+        }
+
+        [Fact]
+        public void Job9_PushSdkDeliversToTheDeclaredServiceAndKnowsTheClientId()
+        {
+            var phone = Phone.Start().Ready();
+            Assert.Equal("获取 cid 失败", phone.CallAppFunction("LorleTo.getClientId", "{}").Value<string>("message"));
+            phone.Event("pushsdk clientid cid-9");
+            phone.WaitFor("log> D/LorleToIntentService: OnReceiveClientId -> cid-9");
+            Assert.Equal("cid-9", phone.CallAppFunction("LorleTo.getClientId", "{}")["data"].Value<string>("clientId"));
+            phone.Event("pushsdk message {\"taskId\":\"t-9\",\"payload\":\"hello\"}");
+            phone.WaitFor("log> D/LorleToIntentService: OnReceiveMessageData -> appid=,taskid=t-9,messageid=,pkg=,cid=,payload=hello");
+        }
+
+        [Fact]
+        public void Job10_WebViewRunsThePageScriptShowsTheTitleAndHandsBackAPickedFile()
+        {
+            var phone = Phone.Start().Ready();
+            phone.Event("pagefinished http://127.0.0.1:18080/index.html");
+            phone.WaitFor("evaluateJavascript \"zenvivan.jssdk.sdk.pageOnLoad(); mirobexControlTitleLayout();\"");
+            phone.Event("title 商户首页");
+            phone.OnMain(() => Assert.Equal("商户首页", Phone.Top.Title));
+            phone.Event("filechooser .selectimage");
+            phone.WaitFor("start> Intent { act=android.intent.action.GET_CONTENT typ=image/* }");
+            phone.Event("result content://media/external/images/media/7");
+            phone.WaitFor("com.tencent.smtt.sdk.ValueCallback.onReceiveValue [content://media/external/images/media/7]");
+        }
+
+        [Fact]
+        public void Job11_PushAndPopSetTheTransitionAnimations()
+        {
+            var phone = Phone.Start().Ready();
+            phone.Call("callAppFromH5", "openNewBrowserWithURL", "{\"data\":{\"url\":\"http://127.0.0.1:18080/index.html?t\"}}");
+            phone.WaitFor("setCustomAnimations 2130771998 2130772003 2130771997 2130772004");
+            phone.Event("back");
+            phone.WaitFor("setCustomAnimations 2130771997 2130772004 2130771998 2130772003");
+        }
+
+        [Fact]
+        public void Job12_Page1ButtonInitialisesX5WithTheAppsCallbacks()
+        {
+            var phone = Phone.Start().Ready();
+            phone.OnMain(() => ((IButtonController)((StackLayout)new Page1().Content).Children.OfType<Button>().Single()).SendClicked());
+            phone.WaitFor("QbSdk.setTbsListener AndroidApp+TbsListener");
+            phone.WaitFor("QbSdk.initX5Environment AndroidApp@");
+            phone.Event("x5 viewinit true");
+            phone.WaitFor("log> D/AndroidApp: X5 OnViewInitFinished -> True");
+        }
+
+        [Fact]
+        public void Job13_TheApplicationOverlaysTheConfigSdkFromItsAssets()
+        {
+            Phone.Start().Ready();
+            Assert.Contains("log> I/AGConnectServicesConfig: overlay with client", Phone.FromTheStart);
         }
     }
 }

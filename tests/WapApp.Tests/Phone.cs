@@ -9,7 +9,9 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Gateway;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using AndroidHost;
 using WapApp.Droid;
 using WapApp.Droid.WebViewExtension;
 using Xamarin.Forms;
@@ -57,10 +59,7 @@ namespace WapApp.Tests
             else if (gateway == null)
                 StartGateway();
             var phone = new Phone();
-            var intent = new Intent(Android.App.Application.Context, typeof(MainActivity));
-            if (installId != null) intent.PutExtra("installId", installId);
-            if (launchParameters != null) intent.PutExtra("launchParameters", launchParameters);
-            phone.OnMain(() => phone.Activity = (MainActivity)Instrumentation.StartActivitySync(intent));
+            phone.OnMain(() => phone.Activity = (MainActivity)Instrumentation.StartActivitySync(PhoneEvents.AppIntent(installId, launchParameters)));
             return phone;
         }
 
@@ -120,6 +119,9 @@ namespace WapApp.Tests
 
         public IReadOnlyList<string> Lines => output.Since(mark);
 
+        /// <summary>Everything printed since the Application was created.</summary>
+        public static IReadOnlyList<string> FromTheStart => output.Since(0);
+
         public bool Printed(string text) => Lines.Any(l => l.Contains(text));
 
         /// <summary>The app is up: the config came and the web view was given its page.</summary>
@@ -130,20 +132,29 @@ namespace WapApp.Tests
             return this;
         }
 
-        public JSBridge Bridge => Java.Interop.JniHandles.Peers<JSBridge>().Last();
+        /// <summary>One of the phone's events that example/AndroidHost reads (PhoneEvents).</summary>
+        public void Event(string line) => OnMain(() => PhoneEvents.Handle(line));
 
         /// <summary>The page calls the new bridge and gets its callback's answer.</summary>
-        public JObject CallAppFunction(string command, string json) =>
-            Answer(callback => Bridge.CallAppFunctionAsync(command, json, callback));
+        public JObject CallAppFunction(string command, string json) => Answer("callAppFunctionAsync", command, json);
 
         /// <summary>The page calls the old bridge and gets its callback's answer.</summary>
-        public JObject CallAppFromH5(string command, string json) =>
-            Answer(callback => Bridge.CallAppFromH5(command, json, callback));
+        public JObject CallAppFromH5(string command, string json) => Answer("callAppFromH5", command, json);
 
-        JObject Answer(Action<string> call)
+        JObject Answer(string bridgeMethod, string command, string json)
         {
             var callback = "cb" + Guid.NewGuid().ToString("N");
-            OnMain(() => call(callback));
+            Call(bridgeMethod, command, json, callback);
+            return Callback(callback);
+        }
+
+        /// <summary>The page calls a JSBridge method (callAppFromH5, callAppFunctionAsync) without waiting.</summary>
+        public void Call(string bridgeMethod, string command, string json, string callback = "cb") =>
+            Event(bridgeMethod + " " + JsonConvert.SerializeObject(new[] { command, json, callback }));
+
+        /// <summary>What the app answered to the page's callback, waited for.</summary>
+        public JObject Callback(string callback)
+        {
             var line = WaitFor("evaluateJavascript \"" + callback + "(");
             var start = line.IndexOf(callback + "(", StringComparison.Ordinal) + callback.Length + 1;
             var text = line.Substring(start, line.LastIndexOf(")", StringComparison.Ordinal) - start).Trim('\'');
@@ -157,11 +168,6 @@ namespace WapApp.Tests
             OnMain(() => pressed = Instrumentation.PressDialogButton(button));
             Assert.True(pressed, "no dialog button " + button);
         }
-
-        public void Back() => OnMain(() => Instrumentation.CurrentActivity.OnBackPressed());
-
-        public void NewIntent(string extra, string value) =>
-            OnMain(() => Instrumentation.StartActivitySync(new Intent(Android.App.Application.Context, typeof(MainActivity)).PutExtra(extra, value)));
 
         public static string PhoneFolder => Path.Combine(root, "phone");
 

@@ -45,7 +45,7 @@ namespace WapApp.Tests
         {
             App.Channel = "before";
             var phone = Phone.Start(installId: "no-such-id", launchParameters: "not json").Ready();
-            phone.NewIntent("launchParameters", "{\"command\":\"Share\",\"data\":{\"userId\":\"u-rules\"}}");
+            phone.Event("push {\"command\":\"Share\",\"data\":{\"userId\":\"u-rules\"}}");
             phone.Settle();
             Assert.Equal("u-rules", App.ShareUserId);
             Assert.Equal("before", App.Channel);
@@ -53,7 +53,7 @@ namespace WapApp.Tests
         }
 
         static void OpenNewBrowser(Phone phone, string url, string more = "") =>
-            phone.OnMain(() => phone.Bridge.CallAppFromH5("openNewBrowserWithURL", "{\"data\":{\"url\":\"" + url + "\"" + more + "}}", "cb"));
+            phone.Call("callAppFromH5", "openNewBrowserWithURL", "{\"data\":{\"url\":\"" + url + "\"" + more + "}}");
 
         [Fact]
         public void OpeningTheSubmitOrderAndAccountPagesTrimsTheStack()
@@ -83,7 +83,7 @@ namespace WapApp.Tests
             OpenNewBrowser(phone, "http://127.0.0.1:18080/index.html?c", ",\"showTitleLayout\":false");
             phone.Settle();
             phone.OnMain(() => Assert.False(NavigationPage.GetHasNavigationBar(Assert.IsType<WebViewPage>(Phone.Top))));
-            phone.Back();
+            phone.Event("back");
             phone.WaitFor("zenvivan.jssdk.sdk.onShow();mirobexPageResume();");
             phone.OnMain(() => Assert.IsType<MainPage>(Phone.Top));
         }
@@ -92,9 +92,9 @@ namespace WapApp.Tests
         public void SecondBackAfterTwoSecondsAsksAgain()
         {
             var phone = Phone.Start().Ready();
-            phone.Back();
+            phone.Event("back");
             Thread.Sleep(2100);
-            phone.Back();
+            phone.Event("back");
             Assert.Equal(2, phone.Lines.Count(l => l == "toast> 再按一次退出程序"));
             Assert.False(phone.Activity.IsFinishing);
         }
@@ -107,7 +107,7 @@ namespace WapApp.Tests
             File.WriteAllText(Gallery, "a file where the folder should be");
             try
             {
-                phone.OnMain(() => phone.Bridge.CallAppFromH5("saveImage", "{\"data\":{\"imageName\":\"x\",\"imageBase64\":\"AQID\"}}", "cbOld"));
+                phone.Call("callAppFromH5", "saveImage", "{\"data\":{\"imageName\":\"x\",\"imageBase64\":\"AQID\"}}", "cbOld");
                 Assert.DoesNotContain("图片已保存", phone.WaitFor("toast> "));
                 var answer = phone.CallAppFunction("File.saveImage", "{\"imageName\":\"x\",\"imageBase64\":\"AQID\"}");
                 Assert.Equal(1, answer.Value<int>("status"));

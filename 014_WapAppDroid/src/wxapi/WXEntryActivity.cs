@@ -52,7 +52,7 @@ namespace WapApp.Droid.wxapi
                     {
                         RunOnUiThread(() =>
                         {
-                            Xamarin.Forms.MessagingCenter.Send<object, bool>(new object(), "SendMessageToWx", true);
+                            Xamarin.Forms.MessagingCenter.Send<object, bool>(new object(), "CommandSendMessageToWx", true);
                         });
                     }
                     else if (resp.Type == ConstantsAPI.CommandSendauth)
@@ -83,7 +83,7 @@ namespace WapApp.Droid.wxapi
                     {
                         RunOnUiThread(() =>
                         {
-                            Xamarin.Forms.MessagingCenter.Send<object, bool>(new object(), "SendMessageToWx", false);
+                            Xamarin.Forms.MessagingCenter.Send<object, bool>(new object(), "CommandSendMessageToWx", false);
                         });
                     }
                     else if (resp.Type == ConstantsAPI.CommandSendauth)

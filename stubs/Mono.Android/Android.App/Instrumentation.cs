@@ -1,8 +1,8 @@
 // Stand-in for Android.App.Instrumentation: the calls that Android's side makes into the app. The host
 // (example/AndroidHost) and the tests do Android's part through it: create the Application, launch an
-// activity, deliver a new Intent or an activity result, press a dialog button. Starting the app's own
-// activities (by type, or by the Name in their [Activity]) launches them; any other intent is printed as
-// "start> ..." and, when started for a result, waits for SendActivityResult.
+// activity, deliver a new Intent or an activity result, press a dialog button, create a declared service.
+// Starting the app's own activities (by type, or by the Name in their [Activity]) launches them; any other
+// intent is printed as "start> ..." and, when started for a result, waits for SendActivityResult.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -49,6 +49,11 @@ namespace Android.App
 			activity.PerformCreate (null);
 			return activity;
 		}
+
+		/// <summary>Creates the app's service of this kind that its manifest declares ([Service]), as Android does
+		/// for the SDK that runs it.</summary>
+		public static T NewService<T> () where T : Service =>
+			(T) Activator.CreateInstance (AndroidPackage.AppTypes.First (t => typeof (T).IsAssignableFrom (t) && t.GetCustomAttribute<ServiceAttribute> () != null))!;
 
 		public static void CallActivityOnNewIntent (Activity activity, Intent intent) => activity.PerformNewIntent (intent);
 

@@ -1,7 +1,8 @@
 // Stand-in for the Java VM behind Xamarin.Android's JNI layer. There is no JVM here: a handle is a
 // number that this table hands out, with the Java class it stands for, the text of a Java string made by
 // JNIEnv.NewString, the elements of an array, and the managed peer bound to it. Every Java call succeeds
-// and is printed as one line "java> class.method args".
+// and is printed as one line "java> class.method args"; it answers its default, or what the host that plays
+// the Java side set with Answer.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -121,6 +122,52 @@ namespace Java.Interop
 				return entries.Values.Select (e => e.Peer).OfType<T> ().Distinct ().ToList ();
 		}
 
+		static readonly Dictionary<(string, string), object?> answers = new Dictionary<(string, string), object?> ();
+
+		/// <summary>From now on the Java method (by name) of this Java object answers the value: the state the
+		/// Java side keeps (a page's url and title in the web engine, a request's url, the push SDK's client
+		/// id), set by the host that plays that side. A method no answer is set for answers its default.</summary>
+		public static void Answer (Android.Runtime.IJavaObject target, string method, object? value)
+		{
+			lock (gate)
+				answers [(target.Handle.ToString (), method)] = value;
+		}
+
+		/// <summary>The same for every object of a Java class, e.g. "com/tencent/smtt/sdk/WebView".</summary>
+		public static void Answer (string javaClass, string method, object? value)
+		{
+			lock (gate)
+				answers [(javaClass, method)] = value;
+		}
+
+		/// <summary>The class's method answers its default again.</summary>
+		public static void Unanswer (string javaClass, string method)
+		{
+			lock (gate)
+				answers.Remove ((javaClass, method));
+		}
+
+		/// <summary>A new Java object of the class, as the Java side hands one to the app, and its managed peer
+		/// (an interface's or abstract class's Invoker).</summary>
+		public static T NewObject<T> (string javaClass) where T : class => (T) Peer (New (javaClass), typeof (T))!;
+
+		internal static bool Answered (IntPtr self, string javaClass, string encodedMember, out object? value)
+		{
+			var method = encodedMember.Split ('.') [0];
+			lock (gate)
+				return answers.TryGetValue ((self.ToString (), method), out value) || answers.TryGetValue ((Get (self)?.ClassName ?? javaClass, method), out value)
+					|| answers.TryGetValue ((javaClass, method), out value);
+		}
+
+		/// <summary>A new handle for an answer: a Java string, a Java array, or the object's own handle.</summary>
+		internal static IntPtr ToHandle (object? value) => value switch {
+			null => IntPtr.Zero,
+			string text => New ("java/lang/String", text),
+			Array array => New ("[", elements: array),
+			IJavaPeerable peer => peer.PeerReference.Handle,
+			_ => throw new ArgumentException ("No Java form for " + value.GetType ()),
+		};
+
 		/// <summary>Prints one Java call.</summary>
 		internal static unsafe void Trace (string className, string encodedMember, JniArgumentValue* args)
 		{
@@ -161,6 +208,10 @@ namespace Java.Interop
 			var e = Get (handle);
 			if (e?.Text != null)
 				return "\"" + e.Text.Replace ("\r", "").Replace ("\n", "\\n") + "\"";
+			if (e?.Elements != null && e.ClassName == "java/util/HashMap")
+				return "{" + string.Join (", ", e.Elements.Cast<object?> ()) + "}";
+			if (e?.Elements != null && e.ClassName.StartsWith ("[L"))
+				return "[" + string.Join (", ", e.Elements.Cast<object?> ()) + "]";
 			var name = e?.ClassName ?? "java/lang/Object";
 			return name.Substring (name.LastIndexOf ('/') + 1) + "@" + handle.ToString ("x");
 		}

@@ -111,8 +111,16 @@ namespace Java.Interop
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Trace (encodedMember, parameters);
 		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Trace (encodedMember, parameters);
 
-		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Trace (encodedMember, parameters); return false; }
-		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Trace (encodedMember, parameters); return false; }
+		bool Answered (string encodedMember, IJavaPeerable self, out object? value) =>
+			JniHandles.Answered (self.PeerReference.Handle, members.JniPeerTypeName, encodedMember, out value);
+
+		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			Trace (encodedMember, parameters);
+			return Answered (encodedMember, self, out var value) && (bool) value!;
+		}
+
+		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualBooleanMethod (encodedMember, self, parameters);
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Trace (encodedMember, parameters); return 0; }
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Trace (encodedMember, parameters); return 0; }
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) { Trace (encodedMember, parameters); return 0; }
@@ -122,7 +130,8 @@ namespace Java.Interop
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
 			Trace (encodedMember, parameters);
-			return new JniObjectReference (JniHandles.NewResult (encodedMember), JniObjectReferenceType.Local);
+			var handle = Answered (encodedMember, self, out var value) ? JniHandles.ToHandle (value) : JniHandles.NewResult (encodedMember);
+			return new JniObjectReference (handle, JniObjectReferenceType.Local);
 		}
 
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeVirtualObjectMethod (encodedMember, self, parameters);
