@@ -145,5 +145,43 @@ namespace WapApp.Tests
             var share = JObject.Parse(HttpUtility.ParseQueryString(new Uri(url).Query)["Value"]);
             Assert.Equal("u-5", share["Share"].Value<string>("UserId"));
         }
+    
+        [Fact]
+        public void OldBridgeEventsTitleBarSplashImageAndFailures()
+        {
+            var phone = Phone.Start().Ready();
+            phone.Event("sendEventFromHTML [\"{\\\"command\\\":\\\"getSymbol\\\"}\",\"cbEvent\"]");
+            Assert.Equal(9527, phone.Callback("cbEvent").Value<int>("Status"));
+
+            phone.Call("callAppFromH5", "controlTitleLayout", "{\"data\":{\"showStatus\":\"show\"}}");
+            phone.Settle();
+            phone.OnMain(() => Assert.True(NavigationPage.GetHasNavigationBar(Phone.Top)));
+
+            phone.Call("callAppFromH5", "updateSplachImage", "{\"data\":{\"imageURL\":\"http://127.0.0.1:18080/splash.png\",\"openUrl\":\"http://127.0.0.1:18080/index.html?ad\"}}");
+            phone.Settle();
+            var appData = Android.App.Application.Context.FilesDir.AbsolutePath;
+            Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "wwwroot", "splash.png")), File.ReadAllBytes(Path.Combine(appData, "appSplachImage.png")));
+            Assert.Equal("http://127.0.0.1:18080/index.html?ad", File.ReadAllText(Path.Combine(appData, "appSplachImage.txt")));
+
+            phone.Call("callAppFromH5", "saveImage", "{\"data\":{\"imageName\":\"x\",\"imageBase64\":\"not base64!\"}}");
+            phone.WaitFor("toast> The input is not a valid Base-64 string");
+        }
+    
+        [Fact]
+        public void RoutesNavigateRedirectAndPopToRoot()
+        {
+            var phone = Phone.Start().Ready();
+            phone.CallAppFunction("Route.navigateTo", "{\"url\":\"http://127.0.0.1:18080/index.html?a\",\"setHasNavigationBar\":false}");
+            phone.OnMain(() => Assert.False(NavigationPage.GetHasNavigationBar(Assert.IsType<WebViewPage>(Phone.Top))));
+            var first = Phone.Top;
+            Assert.Equal(0, phone.CallAppFunction("Route.redirectTo", "{\"url\":\"http://127.0.0.1:18080/index.html?b\"}").Value<int>("status"));
+            phone.OnMain(() =>
+            {
+                Assert.Equal(2, Phone.Top.Navigation.NavigationStack.Count);
+                Assert.DoesNotContain(first, Phone.Top.Navigation.NavigationStack);
+            });
+            phone.CallAppFunction("Route.popToRoot", "{}");
+            phone.OnMain(() => Assert.IsType<MainPage>(Phone.Top));
+        }
     }
 }
