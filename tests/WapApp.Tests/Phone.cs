@@ -6,14 +6,12 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
-using Android.Content;
 using Android.OS;
+using AndroidHost;
 using Gateway;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using AndroidHost;
 using WapApp.Droid;
-using WapApp.Droid.WebViewExtension;
 using Xamarin.Forms;
 using Xunit;
 

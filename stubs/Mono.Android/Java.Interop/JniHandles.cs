@@ -155,8 +155,7 @@ namespace Java.Interop
 		{
 			var method = encodedMember.Split ('.') [0];
 			lock (gate)
-				return answers.TryGetValue ((self.ToString (), method), out value) || answers.TryGetValue ((Get (self)?.ClassName ?? javaClass, method), out value)
-					|| answers.TryGetValue ((javaClass, method), out value);
+				return answers.TryGetValue ((self.ToString (), method), out value) || answers.TryGetValue ((javaClass, method), out value);
 		}
 
 		/// <summary>A new handle for an answer: a Java string, a Java array, or the object's own handle.</summary>
