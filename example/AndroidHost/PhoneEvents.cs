@@ -38,8 +38,12 @@ namespace AndroidHost
 			var name = space < 0 ? line : line.Substring (0, space);
 			var rest = space < 0 ? "" : line.Substring (space + 1).Trim ();
 			string [] Args () => JsonConvert.DeserializeObject<string []> (rest);
-			var bridge = JniHandles.Peers<JSBridge> ().LastOrDefault ();
-			var view = JniHandles.Peers<WebView> ().LastOrDefault ();
+			// The page's events come from the web view of the page on screen, the top of the app's navigation
+			// stack, and go to the JSBridge and clients the app gave it.
+			var page = Xamarin.Forms.Application.Current?.MainPage?.Navigation.NavigationStack.LastOrDefault () as Xamarin.Forms.ContentPage;
+			var view = (Xamarin.Forms.Platform.Android.Platform.GetRenderer (page?.Content) as HybridWebViewRenderer)?.Control;
+			T Given<T> () where T : class => view == null ? null : JniHandles.Held<T> (view).LastOrDefault ();
+			var bridge = Given<JSBridge> ();
 			switch (name) {
 			case "callAppFromH5":
 				bridge?.CallAppFromH5 (Args () [0], Args () [1], Args () [2]);
@@ -71,22 +75,22 @@ namespace AndroidHost
 				break;
 			case "pagefinished":
 				JniHandles.Answer (view, "getUrl", rest);
-				JniHandles.Peers<JavascriptWebViewClient> ().Last ().OnPageFinished (view, rest);
+				Given<JavascriptWebViewClient> ()?.OnPageFinished (view, rest);
 				break;
 			case "title":
 				JniHandles.Answer (view, "getTitle", rest);
-				JniHandles.Peers<CustomWebChromeClient> ().Last ().OnReceivedTitle (view, rest);
+				Given<CustomWebChromeClient> ()?.OnReceivedTitle (view, rest);
 				break;
 			case "link":
 				var request = JniHandles.NewObject<IWebResourceRequest> ("com/tencent/smtt/export/external/interfaces/WebResourceRequest");
 				JniHandles.Answer (request, "getUrl", Android.Net.Uri.Parse (rest));
-				JniHandles.Peers<JavascriptWebViewClient> ().Last ().ShouldOverrideUrlLoading (view, request);
+				Given<JavascriptWebViewClient> ()?.ShouldOverrideUrlLoading (view, request);
 				break;
 			case "filechooser":
 				var chooser = JniHandles.NewObject<WebChromeClient.FileChooserParams> ("com/tencent/smtt/sdk/WebChromeClient$FileChooserParams");
 				JniHandles.Answer (chooser, "getAcceptTypes", rest.Split (' ') [0].Split (','));
 				JniHandles.Answer (chooser, "isCaptureEnabled", rest.EndsWith (" capture"));
-				JniHandles.Peers<CustomWebChromeClient> ().Last ().OnShowFileChooser (view, JniHandles.NewObject<IValueCallback> ("com/tencent/smtt/sdk/ValueCallback"), chooser);
+				Given<CustomWebChromeClient> ()?.OnShowFileChooser (view, JniHandles.NewObject<IValueCallback> ("com/tencent/smtt/sdk/ValueCallback"), chooser);
 				break;
 			case "result":
 				Instrumentation.SendActivityResult (Result.Ok, rest == "" ? null : new Intent ().SetData (Android.Net.Uri.Parse (rest)));

@@ -110,7 +110,8 @@ namespace Xamarin.Forms.Platform.Android
 namespace Xamarin.Forms.Platform.Android.AppCompat
 {
 	/// <summary>Shows the page pushed or popped, with the transition that SetupPageTransition sets on it,
-	/// and sends Disappearing to the page that leaves and Appearing to the page shown.</summary>
+	/// and sends Disappearing to the page that leaves and Appearing to the page shown. Its toolbar shows
+	/// the page's title or is hidden: one line "screen> Page "title" bar shown|hidden" when that changes.</summary>
 	public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
 	{
 		public NavigationPageRenderer (Context context) : base (context) { }
@@ -127,7 +128,28 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 				controller.PushRequested += OnPushed;
 				controller.PopRequested += OnPopped;
 				controller.PopToRootRequested += OnPopped;
+				Show (e.NewElement.CurrentPage);
 			}
+		}
+
+		Page onScreen;
+		string screen;
+
+		void Show (Page page)
+		{
+			if (onScreen != null)
+				onScreen.PropertyChanged -= OnShownChanged;
+			onScreen = page;
+			screen = null;
+			page.PropertyChanged += OnShownChanged;
+			OnShownChanged (page, null);
+		}
+
+		void OnShownChanged (object sender, PropertyChangedEventArgs e)
+		{
+			var line = $"screen> {onScreen.GetType ().Name} \"{onScreen.Title}\" bar {(NavigationPage.GetHasNavigationBar (onScreen) ? "shown" : "hidden")}";
+			if (line != screen)
+				Console.WriteLine (screen = line);
 		}
 
 		protected virtual void SetupPageTransition (AndroidX.Fragment.App.FragmentTransaction transaction, bool isPush) { }
@@ -147,6 +169,7 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
 				if (gone != null)
 					((IPageController) gone).SendDisappearing ();
 				Platform.Realize (shown, Context);
+				Show (shown);
 				((IPageController) shown).SendAppearing ();
 			});
 		}

@@ -79,6 +79,20 @@ namespace WapApp.Tests
         }
 
         [Fact]
+        public void ThePagesEventsComeFromThePageOnScreen()
+        {
+            var phone = Phone.Start().Ready();
+            phone.CallAppFunction("Route.navigateTo", "{\"url\":\"http://127.0.0.1:18080/index.html?a\"}");
+            phone.Event("back");
+            phone.Settle();
+            phone.CallAppFunction("Route.redirectTo", "{\"url\":\"http://127.0.0.1:18080/index.html?b\"}");
+            phone.OnMain(() => Assert.IsType<WapApp.Pages.WebViewPage>(Phone.Top));
+            phone.Event("pagefinished http://127.0.0.1:18080/index.html?b");
+            phone.Event("title 首页");
+            phone.WaitFor("screen> WebViewPage \"首页\" bar shown");
+        }
+
+        [Fact]
         public void AFileInputOpensTheCameraOrTheChooser()
         {
             var phone = Phone.Start().Ready();

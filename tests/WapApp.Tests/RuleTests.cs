@@ -156,6 +156,9 @@ namespace WapApp.Tests
             phone.Call("callAppFromH5", "controlTitleLayout", "{\"data\":{\"showStatus\":\"show\"}}");
             phone.Settle();
             phone.OnMain(() => Assert.True(NavigationPage.GetHasNavigationBar(Phone.Top)));
+            phone.Call("callAppFromH5", "controlTitleLayout", "{\"data\":{\"showStatus\":\"hide\"}}");
+            phone.Settle();
+            Assert.Equal("screen> MainPage \"\" bar hidden", phone.Lines.Last(l => l.StartsWith("screen>")));
 
             phone.Call("callAppFromH5", "updateSplachImage", "{\"data\":{\"imageURL\":\"http://127.0.0.1:18080/splash.png\",\"openUrl\":\"http://127.0.0.1:18080/index.html?ad\"}}");
             phone.Settle();

@@ -158,6 +158,33 @@ namespace Java.Interop
 				return answers.TryGetValue ((self.ToString (), method), out value) || answers.TryGetValue ((javaClass, method), out value);
 		}
 
+		static readonly Dictionary<IntPtr, List<IJavaPeerable>> held = new Dictionary<IntPtr, List<IJavaPeerable>> ();
+
+		/// <summary>Keeps the app's own objects given to a Java object's method, as the Java object keeps them.</summary>
+		internal static unsafe void Keep (IntPtr self, string encodedMember, JniArgumentValue* args)
+		{
+			if (args == null)
+				return;
+			int i = 0;
+			foreach (var kind in Parameters (encodedMember.Substring (encodedMember.IndexOf ('.') + 1))) {
+				var value = args [i++];
+				if (kind == 'L' && Get (value.l)?.Peer is IJavaPeerable peer)
+					lock (gate) {
+						if (!held.TryGetValue (self, out var list))
+							held [self] = list = new List<IJavaPeerable> ();
+						list.Add (peer);
+					}
+			}
+		}
+
+		/// <summary>The app's objects of a type that the app gave this Java object, oldest first (a web view's
+		/// clients and JavaScript interfaces, which the host calls as the web engine does).</summary>
+		public static IReadOnlyList<T> Held<T> (Android.Runtime.IJavaObject holder) where T : class
+		{
+			lock (gate)
+				return held.TryGetValue (holder.Handle, out var list) ? list.OfType<T> ().Distinct ().ToList () : new List<T> ();
+		}
+
 		/// <summary>A new handle for an answer: a Java string, a Java array, or the object's own handle.</summary>
 		internal static IntPtr ToHandle (object? value) => value switch {
 			null => IntPtr.Zero,

@@ -107,7 +107,12 @@ namespace Java.Interop
 
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters) { }
 
-		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Trace (encodedMember, parameters);
+		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+		{
+			Trace (encodedMember, parameters);
+			JniHandles.Keep (self.PeerReference.Handle, encodedMember, parameters);
+		}
+
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Trace (encodedMember, parameters);
 		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Trace (encodedMember, parameters);
 
