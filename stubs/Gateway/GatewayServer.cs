@@ -1,4 +1,7 @@
-// Stand-in for the app's gateway servers: the app gateway (config, files) and the install gateway (installs).
+// Stand-in for the app's gateway servers: the app gateway (config, files) and the install gateway (installs);
+// and a plain stand-in of WeChat's sign-in endpoints (/sns/oauth2/access_token, /sns/userinfo), which WeChat's
+// servers answer on a phone: a code is exchanged for a token and an openid made from it, a token given out
+// answers its user.
 using System.Collections.Concurrent;
 using System.Net;
 using System.Text;
@@ -15,6 +18,7 @@ public class GatewayServer : IDisposable
 
     readonly HttpListener _listener = new();
     readonly ConcurrentDictionary<string, (string Channel, string Value)> _installs = new();
+    readonly ConcurrentDictionary<string, string> _openIds = new();
     readonly string _wwwroot;
 
     public GatewayServer(string prefix = DefaultPrefix, string? folder = null)
@@ -100,11 +104,32 @@ public class GatewayServer : IDisposable
                     JsonSerializer.SerializeToUtf8Bytes(new { channel = install.Channel, value = install.Value }, Json))
                 : NotFound();
 
+        if (path == "/sns/oauth2/access_token")
+        {
+            var code = query["code"] ?? "";
+            if (code == "")
+                return WeChatError(40029, "invalid code");
+            var openId = "o" + Convert.ToHexString(System.Security.Cryptography.SHA256.HashData(Encoding.UTF8.GetBytes(query["appid"] + "/" + code)))[..27];
+            var token = code + "." + Guid.NewGuid().ToString("N");
+            _openIds[token] = openId;
+            return (200, "application/json; charset=utf-8",
+                JsonSerializer.SerializeToUtf8Bytes(new { access_token = token, expires_in = 7200, openid = openId, scope = "snsapi_userinfo" }, Json));
+        }
+
+        if (path == "/sns/userinfo")
+            return _openIds.TryGetValue(query["access_token"] ?? "", out var user)
+                ? (200, "application/json; charset=utf-8",
+                    JsonSerializer.SerializeToUtf8Bytes(new { openid = user, nickname = "用户" + user[^6..] }, Json))
+                : WeChatError(40001, "invalid credential, access_token is invalid or not latest");
+
         if (segments.Contains("..") || segments.Any(s => s.Contains('\\'))) return NotFound();
         var file = Path.GetFullPath(Path.Combine(_wwwroot, segments.Length == 0 ? "index.html" : Path.Combine(segments)));
         if (!file.StartsWith(_wwwroot + Path.DirectorySeparatorChar) || !File.Exists(file)) return NotFound();
         return (200, ContentType(file), File.ReadAllBytes(file));
     }
+
+    static (int, string, byte[]) WeChatError(int errcode, string errmsg) =>
+        (200, "application/json; charset=utf-8", JsonSerializer.SerializeToUtf8Bytes(new { errcode, errmsg }, Json));
 
     static (int, string, byte[]) NotFound() => (404, "text/plain; charset=utf-8", Encoding.UTF8.GetBytes("Not Found"));
 

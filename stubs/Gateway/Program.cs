@@ -1,4 +1,4 @@
-// Stand-in for the app's gateway servers: starts GatewayServer and runs until Ctrl+C or stdin closes.
+// Stand-in for the app's gateway servers and WeChat's sign-in endpoints: starts GatewayServer and runs until Ctrl+C or stdin closes.
 using Gateway;
 
 using var server = new GatewayServer(args.Length > 0 ? args[0] : GatewayServer.DefaultPrefix);

@@ -125,13 +125,22 @@ namespace WapApp.Tests
         }
     
         [Fact]
-        public void Job8_WeChatShareIsSentAndItsAnswerReachesThePage()
+        public void Job8_WeChatShareAndSignInAnswersReachThePage()
         {
             var phone = Phone.Start().Ready();
             phone.Call("callAppFunctionAsync", "WeChat.sendMessageToWx", JsonConvert.SerializeObject(new { type = 1, scene = 0, mediaObjectStr = "{\"text\":\"hi\"}" }), "cbShare");
             phone.WaitFor("wechat> sendMessage scene=0 text \"hi\"");
             phone.Event("wechat 2 0");
             Assert.Equal(0, phone.Callback("cbShare").Value<int>("status"));
+
+            phone.Call("callAppFunctionAsync", "WeChat.sendAuth", "{}", "cbAuth");
+            phone.WaitFor("wechat> sendAuth");
+            phone.Event("wechat 1 0 CODE8");
+            var signedIn = phone.Callback("cbAuth");
+            Assert.Equal(0, signedIn.Value<int>("status"));
+            var openId = signedIn["data"].Value<string>("openId");
+            Assert.NotEmpty(openId);
+            Assert.EndsWith(openId[^6..], signedIn["data"].Value<string>("nickname"));
         }
 
         [Fact]

@@ -67,12 +67,12 @@ namespace WapApp.Tests
             OnMain(() =>
             {
                 // The app before this one leaves, as a process that ends does.
-                if (Instrumentation.CurrentActivity is MainActivity old)
-                {
-                    MessagingCenter.Unsubscribe<object, string>(old.CurrentPage(), "InstallLauncherFromH5ByAppIsRun");
-                    MessagingCenter.Unsubscribe<object, string>(old.CurrentPage(), "PushLauncherByAppIsRun");
-                    old.Finish();
-                }
+                for (Activity old; (old = Instrumentation.CurrentActivity) != null; old.Finish())
+                    if (old is MainActivity)
+                    {
+                        MessagingCenter.Unsubscribe<object, string>(((MainActivity)old).CurrentPage(), "InstallLauncherFromH5ByAppIsRun");
+                        MessagingCenter.Unsubscribe<object, string>(((MainActivity)old).CurrentPage(), "PushLauncherByAppIsRun");
+                    }
                 while (Instrumentation.PressDialogButton("是") || Instrumentation.PressDialogButton("稍后再说")) { }
             });
         }

@@ -29,6 +29,18 @@ namespace WapApp.Tests
             phone.WaitFor("log> D/WXEntryActivity: OnResp -> " + logged);
         }
 
+        [Fact]
+        public void ASignInThatWeChatsServerRefusesIsLoggedAndNotAnswered()
+        {
+            var phone = Phone.Start().Ready();
+            phone.Call("callAppFunctionAsync", "WeChat.sendAuth", "{}", "cbRefused");
+            phone.WaitFor("wechat> sendAuth");
+            phone.Event("wechat 1 0");
+            phone.WaitFor("log> E/MicroMsg.WXEntryActivity");
+            phone.Settle();
+            Assert.False(phone.Printed("cbRefused("));
+        }
+
         [Theory]
         [InlineData(3)]
         [InlineData(4)]

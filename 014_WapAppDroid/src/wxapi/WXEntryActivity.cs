@@ -59,7 +59,7 @@ namespace WapApp.Droid.wxapi
                     {
                         WebResp sendAuthResp = (WebResp)resp;
                         var authCode = sendAuthResp.Code;
-                        var oauthService = new OAuthService();
+                        var oauthService = new OAuthService(DependencyService.Get<WapApp.XamarinDependencyService.Configuration.IConfiguration>().GetConfiguration("WeChatApiGateway"));
                         var getAccessTokenByCodeResult = Task.Run(async () =>
                         {
                             var getAccessTokenByCodeResult = await oauthService.GetAccessTokenByCodeAsync(new GetAccessTokenByCodeInput() {  AppId= MainActivity.WeiXinAppId,   Secret= MainActivity.WeiXinAppSecret, Code= authCode });

@@ -13,9 +13,13 @@ namespace WapApp.WebService.WeChat
     {
         private readonly HttpClient _client;
 
-        public OAuthService()
+        private readonly string _weChatApiUrl;
+
+        public OAuthService(string weChatApiUrl)
         {
             _client = new HttpClient();
+
+            _weChatApiUrl = weChatApiUrl;
         }
 
         /// <summary>
@@ -26,7 +30,7 @@ namespace WapApp.WebService.WeChat
             try
             {
                 // Values go into the query without URL-encoding, so they must already be URL-safe.
-                var requestUri = $"https://api.weixin.qq.com/sns/oauth2/access_token?appid={input.AppId}&secret={input.Secret}&code={input.Code}&grant_type=authorization_code";
+                var requestUri = $"{_weChatApiUrl}/sns/oauth2/access_token?appid={input.AppId}&secret={input.Secret}&code={input.Code}&grant_type=authorization_code";
 
                 var response = await _client.GetAsync(requestUri);
 
@@ -64,7 +68,7 @@ namespace WapApp.WebService.WeChat
         {
             try
             {
-                var requestUri = $"https://api.weixin.qq.com/sns/userinfo?access_token={input.AccessToken}&openid={input.OpenId}";
+                var requestUri = $"{_weChatApiUrl}/sns/userinfo?access_token={input.AccessToken}&openid={input.OpenId}";
 
                 var response = await _client.GetAsync(requestUri);
 
