@@ -105,6 +105,21 @@ namespace WapApp.Tests
         }
 
         [Fact]
+        public void OnTheMainPageAnAnswerIsEvaluatedOnceAndBackGoesBackOnePage()
+        {
+            var phone = Phone.Start().Ready();
+            phone.Call("callAppFunctionAsync", "Channel.getChannel", "{}", "cbOnce");
+            phone.Callback("cbOnce");
+            phone.Settle();
+            Assert.Single(phone.Lines, l => l.Contains("evaluateJavascript \"cbOnce("));
+
+            Java.Interop.JniHandles.Answer("com/tencent/smtt/sdk/WebView", "canGoBack", true);
+            try { phone.Event("back"); }
+            finally { Java.Interop.JniHandles.Unanswer("com/tencent/smtt/sdk/WebView", "canGoBack"); }
+            Assert.Single(phone.Lines, l => l.EndsWith("WebView.goBack"));
+        }
+
+        [Fact]
         public void AFileInputOpensTheCameraOrTheChooser()
         {
             var phone = Phone.Start().Ready();

@@ -7,6 +7,8 @@ namespace WapApp.Droid.WebViewExtension {
 
         private Com.Tencent.Smtt.Sdk.WebView tencentWebView;
 
+        private WapApp.WebViewExtension.HybridWebView _listenedElement;
+
         private readonly string _tag = "X:HybridWebViewRenderer";
 
         public HybridWebViewRenderer(Android.Content.Context context) : base(context) {
@@ -49,17 +51,21 @@ namespace WapApp.Droid.WebViewExtension {
                 Control.AddJavascriptInterface(new JSBridge(this, tencentWebView), "myjavascript");
                 Control.AddJavascriptInterface(new JSBridge(this, tencentWebView), "zenvivanJsBridge");
 
-                e.NewElement.GoBackOnNativeEventListener += (sender, args) => {
-                    Control.GoBack();
-                };
-                e.NewElement.CanGoBackOnNativeEventListener += (sender, args) => {
-                    bool canGoBack = Control.CanGoBack();
-                    WapApp.WebViewExtension.HybridWebView hybridWebView = Element;
-                    hybridWebView._CanGoBack = canGoBack;
-                };
-                e.NewElement.EvaluateJavaScriptEventListener += (sender, args) => {
-                    Control.EvaluateJavascript(args, null);
-                };
+                // A new Uri runs OnElementChanged again: the element's events are handled once, by the web view shown.
+                if (_listenedElement != e.NewElement) {
+                    _listenedElement = e.NewElement;
+                    e.NewElement.GoBackOnNativeEventListener += (sender, args) => {
+                        Control.GoBack();
+                    };
+                    e.NewElement.CanGoBackOnNativeEventListener += (sender, args) => {
+                        bool canGoBack = Control.CanGoBack();
+                        WapApp.WebViewExtension.HybridWebView hybridWebView = Element;
+                        hybridWebView._CanGoBack = canGoBack;
+                    };
+                    e.NewElement.EvaluateJavaScriptEventListener += (sender, args) => {
+                        Control.EvaluateJavascript(args, null);
+                    };
+                }
 
                 Control.LoadUrl(Element.Uri);
 
