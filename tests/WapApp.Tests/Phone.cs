@@ -68,10 +68,10 @@ namespace WapApp.Tests
             {
                 // The app before this one leaves, as a process that ends does.
                 for (Activity old; (old = Instrumentation.CurrentActivity) != null; old.Finish())
-                    if (old is MainActivity)
+                    if (old is MainActivity app)
                     {
-                        MessagingCenter.Unsubscribe<object, string>(((MainActivity)old).CurrentPage(), "InstallLauncherFromH5ByAppIsRun");
-                        MessagingCenter.Unsubscribe<object, string>(((MainActivity)old).CurrentPage(), "PushLauncherByAppIsRun");
+                        MessagingCenter.Unsubscribe<object, string>(app.CurrentPage(), "InstallLauncherFromH5ByAppIsRun");
+                        MessagingCenter.Unsubscribe<object, string>(app.CurrentPage(), "PushLauncherByAppIsRun");
                     }
                 while (Instrumentation.PressDialogButton("是") || Instrumentation.PressDialogButton("稍后再说")) { }
             });

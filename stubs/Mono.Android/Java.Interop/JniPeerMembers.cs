@@ -112,7 +112,6 @@ namespace Java.Interop
 			Trace (encodedMember, parameters);
 			JniHandles.Keep (self.PeerReference.Handle, encodedMember, parameters);
 		}
-
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Trace (encodedMember, parameters);
 		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Trace (encodedMember, parameters);
 
