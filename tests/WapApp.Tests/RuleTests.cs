@@ -1,8 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Threading;
-using System.Web;
 using Newtonsoft.Json.Linq;
 using WapApp.Pages;
 using Xamarin.Forms;
@@ -141,9 +141,9 @@ namespace WapApp.Tests
             Assert.Equal("UserId 不能为空", refused.Value<string>("message"));
 
             var url = phone.CallAppFunction("Share.getShareUrl", "{\"userId\":\"u-5\"}")["data"].Value<string>("url");
-            Assert.StartsWith("http://127.0.0.1:18080/wapapp/index.html?AppId=YOUR_APP_ID&Channel=&Value=", url);
-            var share = JObject.Parse(HttpUtility.ParseQueryString(new Uri(url).Query)["Value"]);
-            Assert.Equal("u-5", share["Share"].Value<string>("UserId"));
+            var installId = new HttpClient().GetStringAsync(url).Result;
+            var next = Phone.Start(installId: installId).Ready();
+            Assert.Equal("u-5", next.CallAppFunction("Share.getShareUserId", "{}")["data"].Value<string>("shareUserId"));
         }
     
         [Fact]

@@ -22,7 +22,7 @@ namespace WapApp.WebViewExtension.JsBridge.Share
             var gateway = Xamarin.Forms.DependencyService.Get<XamarinDependencyService.Configuration.IConfiguration>().GetConfiguration("InstallGateway");
 
             //Share 密文
-            string share = Newtonsoft.Json.JsonConvert.SerializeObject(new { Type = "Share", Share = new { UserId = input.UserId } });
+            string share = Newtonsoft.Json.JsonConvert.SerializeObject(new { command = "Share", data = new { userId = input.UserId } });
             share = HttpUtility.UrlEncode(share);
 
             var url = gateway + $"/wapapp/index.html?AppId=YOUR_APP_ID&Channel=&Value=" + share;
