@@ -85,15 +85,16 @@ namespace WapApp
             var firstInstalledBuild = VersionTracking.FirstInstalledBuild;
             var versionHistory = VersionTracking.VersionHistory;
             var buildHistory = VersionTracking.BuildHistory;
-            int local_version = CommonHelper.GetVersion(currentVersion);
+            // min_version / target_version hold the result of comparing each against the local version
+            int local_version = 0;
             int min_version = 0;
             int target_version = 0;
             bool update = false;
             bool forced = false;
             if (!string.IsNullOrWhiteSpace(androidApk.MinVersion)) 
-            { min_version = CommonHelper.GetVersion(androidApk.MinVersion); }
+            { min_version = CompareVersion(androidApk.MinVersion, currentVersion); }
             if (!string.IsNullOrWhiteSpace(androidApk.TargetVersion)) 
-            { target_version = CommonHelper.GetVersion(androidApk.TargetVersion); }
+            { target_version = CompareVersion(androidApk.TargetVersion, currentVersion); }
             if (local_version < target_version)
             {
                 update = true;
@@ -110,6 +111,19 @@ namespace WapApp
             {
                 await DependencyService.Get<IUpdate>().UpdateAsync(forced, androidApk.Url);
             }
+        }
+        private static int CompareVersion(string a, string b)
+        {
+            var pa = (a ?? "").Split('.');
+            var pb = (b ?? "").Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                int x = 0, y = 0;
+                if (i < pa.Length) int.TryParse(pa[i].Trim(), out x);
+                if (i < pb.Length) int.TryParse(pb[i].Trim(), out y);
+                if (x != y) return x < y ? -1 : 1;
+            }
+            return 0;
         }
         bool _isFirstShow = true;
         public MainPage()

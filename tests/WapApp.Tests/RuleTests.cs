@@ -19,6 +19,7 @@ namespace WapApp.Tests
         [InlineData("1.0.1", "1.0.2", false, "[立即更新]")]             // below MinVersion: forced whatever the flag
         [InlineData("1.0.0", "1.0.1", true, "[立即更新]")]              // between: the Forced flag
         [InlineData("0.9.0", "1.0.0", true, null)]                      // at TargetVersion: no update
+        [InlineData("0.9.0", "0.10.1", true, null)]                     // 0.10.1 is older than 1.0.0: no update
         public void UpdateDecision(string minVersion, string targetVersion, bool forced, string buttons)
         {
             var phone = Phone.Start(minVersion: minVersion, targetVersion: targetVersion, forced: forced).Ready();
