@@ -84,7 +84,8 @@ namespace AndroidHost
 			case "link":
 				var request = JniHandles.NewObject<IWebResourceRequest> ("com/tencent/smtt/export/external/interfaces/WebResourceRequest");
 				JniHandles.Answer (request, "getUrl", Android.Net.Uri.Parse (rest));
-				Given<JavascriptWebViewClient> ()?.ShouldOverrideUrlLoading (view, request);
+				if (Given<JavascriptWebViewClient> ()?.ShouldOverrideUrlLoading (view, request) == false)
+					view.LoadUrl (rest);
 				break;
 			case "filechooser":
 				var chooser = JniHandles.NewObject<WebChromeClient.FileChooserParams> ("com/tencent/smtt/sdk/WebChromeClient$FileChooserParams");

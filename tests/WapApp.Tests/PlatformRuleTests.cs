@@ -78,6 +78,25 @@ namespace WapApp.Tests
             var phone = Phone.Start().Ready();
             phone.Event("link " + link);
             phone.WaitFor(expected);
+            phone.Settle();
+            Assert.Single(phone.Lines, l => l.Contains(link) && (l.Contains("WebView.loadUrl") || l.StartsWith("start> ")));
+        }
+
+        [Fact]
+        public void AChatAppLinkWhoseAppIsNotInstalledLeavesTheAppRunning()
+        {
+            var phone = Phone.Start().Ready();
+            Android.App.Instrumentation.NotInstalled.Add("weixin");
+            try
+            {
+                phone.Event("link weixin://dl/business");
+                phone.Settle();
+            }
+            finally
+            {
+                Android.App.Instrumentation.NotInstalled.Clear();
+            }
+            Assert.False(phone.Printed("FATAL EXCEPTION"));
         }
 
         [Fact]

@@ -64,7 +64,7 @@ namespace WapApp.Droid.WebViewExtension
                     }
                 }
 
-                return false;
+                return true;
             }
             if (url.StartsWith("tel:"))
             {
@@ -79,7 +79,13 @@ namespace WapApp.Droid.WebViewExtension
                 intent.SetAction(Intent.ActionView);
                 intent.AddFlags(ActivityFlags.NewTask);
                 intent.SetData(request.Url);
-                Android.App.Application.Context.StartActivity(intent);
+                try
+                {
+                    Android.App.Application.Context.StartActivity(intent);
+                }
+                catch (ActivityNotFoundException)
+                {
+                }
             }
             else if(url.StartsWith("alipays://"))
             {
@@ -87,7 +93,13 @@ namespace WapApp.Droid.WebViewExtension
                 intent.SetAction(Intent.ActionView);
                 intent.AddFlags(ActivityFlags.NewTask);
                 intent.SetData(request.Url);
-                Android.App.Application.Context.StartActivity(intent);
+                try
+                {
+                    Android.App.Application.Context.StartActivity(intent);
+                }
+                catch (ActivityNotFoundException)
+                {
+                }
             }
             return true;
         }

@@ -2,7 +2,8 @@
 // (example/AndroidHost) and the tests do Android's part through it: create the Application, launch an
 // activity, deliver a new Intent or an activity result, press a dialog button, create a declared service.
 // Starting the app's own activities (by type, or by the Name in their [Activity]) launches them; any other
-// intent is printed as "start> ..." and, when started for a result, waits for SendActivityResult.
+// intent is printed as "start> ..." and, when started for a result, waits for SendActivityResult; one whose
+// scheme a test sets as not installed is refused.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -70,10 +71,15 @@ namespace Android.App
 		/// <summary>Presses the button with this text on the dialog shown on top.</summary>
 		public static bool PressDialogButton (string text) => AlertDialog.Press (text);
 
+		/// <summary>Schemes that no app on this phone opens: starting such an intent throws, as Android does.</summary>
+		public static readonly HashSet<string> NotInstalled = new HashSet<string> ();
+
 		internal static void Start (Intent? intent, Activity? from, int requestCode)
 		{
 			if (intent == null)
 				return;
+			if (intent.Data?.Scheme is { } scheme && NotInstalled.Contains (scheme))
+				throw new ActivityNotFoundException (intent.ToString ());
 			if (ActivityType (intent) != null) {
 				Looper.MainLooper.Post (() => StartActivitySync (intent));
 				return;
@@ -99,7 +105,10 @@ namespace Android.App
 	sealed class ContextImpl : Context
 	{
 	}
+}
 
+namespace Android.Content
+{
 	public class ActivityNotFoundException : Android.Util.AndroidException
 	{
 		public ActivityNotFoundException (string? message) : base (message) { }
