@@ -61,6 +61,7 @@ namespace WapApp.Droid.XamarinDependencyService.FileService
                             return "";
                         }
 
+                        AndroidX.Core.App.ActivityCompat.RequestPermissions(MainActivity.Instance, new System.String[] { Android.Manifest.Permission.ReadExternalStorage, Android.Manifest.Permission.WriteExternalStorage }, 999);
                         throw new Exception("没有存储权限");
                     }
 
