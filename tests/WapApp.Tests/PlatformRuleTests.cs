@@ -30,15 +30,15 @@ namespace WapApp.Tests
         }
 
         [Fact]
-        public void ASignInThatWeChatsServerRefusesIsLoggedAndNotAnswered()
+        public void ASignInThatWeChatsServerRefusesIsLoggedAndAnsweredAsFail()
         {
             var phone = Phone.Start().Ready();
             phone.Call("callAppFunctionAsync", "WeChat.sendAuth", "{}", "cbRefused");
             phone.WaitFor("wechat> sendAuth");
             phone.Event("wechat 1 0");
+            Assert.Equal(1, phone.Callback("cbRefused").Value<int>("status"));
             phone.WaitFor("log> E/MicroMsg.WXEntryActivity");
-            phone.Settle();
-            Assert.False(phone.Printed("cbRefused("));
+            Assert.IsNotType<WapApp.Droid.wxapi.WXEntryActivity>(Android.App.Instrumentation.CurrentActivity);
         }
 
         [Theory]

@@ -29,6 +29,7 @@ namespace WapApp.Droid.wxapi
             catch (Exception ex)
             {
                 Log.Error(TAG, ex.StackTrace);
+                Finish();
             }
         }
 
@@ -60,19 +61,25 @@ namespace WapApp.Droid.wxapi
                         WebResp sendAuthResp = (WebResp)resp;
                         var authCode = sendAuthResp.Code;
                         var oauthService = new OAuthService(DependencyService.Get<WapApp.XamarinDependencyService.Configuration.IConfiguration>().GetConfiguration("WeChatApiGateway"));
-                        var getAccessTokenByCodeResult = Task.Run(async () =>
+                        Task.Run(async () =>
                         {
-                            var getAccessTokenByCodeResult = await oauthService.GetAccessTokenByCodeAsync(new GetAccessTokenByCodeInput() {  AppId= MainActivity.WeiXinAppId,   Secret= MainActivity.WeiXinAppSecret, Code= authCode });
-                            return getAccessTokenByCodeResult;
-                        }).Result;
-                        var getUserInfoResult = Task.Run(async () =>
-                        {
-                            var getUserInfoOutput = await oauthService.GetUserInfoAsync(new GetUserInfoInput() { AccessToken = getAccessTokenByCodeResult.AccessToken, OpenId = getAccessTokenByCodeResult.OpenId });
-                            return getUserInfoOutput;
-                        }).Result;
-                        RunOnUiThread(() =>
-                        {
-                            Xamarin.Forms.MessagingCenter.Send<object, GetUserInfoOutput>(new object(), "CommandSendAuthToWxSuccess", getUserInfoResult);
+                            try
+                            {
+                                var getAccessTokenByCodeResult = await oauthService.GetAccessTokenByCodeAsync(new GetAccessTokenByCodeInput() {  AppId= MainActivity.WeiXinAppId,   Secret= MainActivity.WeiXinAppSecret, Code= authCode });
+                                var getUserInfoResult = await oauthService.GetUserInfoAsync(new GetUserInfoInput() { AccessToken = getAccessTokenByCodeResult.AccessToken, OpenId = getAccessTokenByCodeResult.OpenId });
+                                RunOnUiThread(() =>
+                                {
+                                    Xamarin.Forms.MessagingCenter.Send<object, GetUserInfoOutput>(new object(), "CommandSendAuthToWxSuccess", getUserInfoResult);
+                                });
+                            }
+                            catch (Exception ex)
+                            {
+                                Log.Error(TAG, ex.StackTrace);
+                                RunOnUiThread(() =>
+                                {
+                                    Xamarin.Forms.MessagingCenter.Send<object, string>(new object(), "CommandSendAuthToWxFail", ex.Message);
+                                });
+                            }
                         });
                     }
                     break;
