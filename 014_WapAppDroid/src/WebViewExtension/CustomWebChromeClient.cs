@@ -66,6 +66,7 @@ namespace WapApp.Droid.WebViewExtension
                         ActivityCompat.RequestPermissions(MainActivity.Instance, new string[] { Android.Manifest.Permission.ReadExternalStorage, Android.Manifest.Permission.WriteExternalStorage }, 999);
                         return false;
                     }
+                    ActivityCompat.RequestPermissions(MainActivity.Instance, new string[] { Android.Manifest.Permission.ReadExternalStorage, Android.Manifest.Permission.WriteExternalStorage }, 999);
                     Android.Widget.Toast.MakeText(Android.App.Application.Context, "没有存储权限", ToastLength.Short).Show();
                     return false;
 
