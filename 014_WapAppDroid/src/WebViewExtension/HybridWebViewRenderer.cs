@@ -26,8 +26,8 @@ namespace WapApp.Droid.WebViewExtension {
         protected override void OnElementChanged(Xamarin.Forms.Platform.Android.ElementChangedEventArgs<WapApp.WebViewExtension.HybridWebView> e) {
             base.OnElementChanged(e);
 
-            mRelativeLayout = Android.Views.View.Inflate(Context, 2131427467, null) as Android.Widget.RelativeLayout;
-            tencentWebView = mRelativeLayout.FindViewById<Com.Tencent.Smtt.Sdk.WebView>(2131230864);
+            mRelativeLayout = Android.Views.View.Inflate(Context, Resource.Layout.webview_layout, null) as Android.Widget.RelativeLayout;
+            tencentWebView = mRelativeLayout.FindViewById<Com.Tencent.Smtt.Sdk.WebView>(Resource.Id.webview);
             if (tencentWebView.Parent != null) {
                 ((Android.Views.ViewGroup)tencentWebView.Parent).RemoveView(tencentWebView);
             }
@@ -58,9 +58,7 @@ namespace WapApp.Droid.WebViewExtension {
                         Control.GoBack();
                     };
                     e.NewElement.CanGoBackOnNativeEventListener += (sender, args) => {
-                        bool canGoBack = Control.CanGoBack();
-                        WapApp.WebViewExtension.HybridWebView hybridWebView = Element;
-                        hybridWebView._CanGoBack = canGoBack;
+                        Element._CanGoBack = Control.CanGoBack();
                     };
                     e.NewElement.EvaluateJavaScriptEventListener += (sender, args) => {
                         Control.EvaluateJavascript(args, null);
