@@ -34,13 +34,13 @@ namespace WapApp.Droid.WebViewExtension
         {
             MainActivity.UploadMessage = filePathCallback;
 
-            Intent chooserIntent = new Intent("android.intent.action.GET_CONTENT");
-            chooserIntent.SetType("image/*");
+            Intent getContentIntent = new Intent("android.intent.action.GET_CONTENT");
+            getContentIntent.SetType("image/*");
             Intent cameraIntent = new Intent(MediaStore.ActionImageCapture);
 
 
 
-            if ((int)Android.OS.Build.VERSION.SdkInt >= 29)
+            if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.Q)
             {
                 string storagePathStr = System.IO.Path.Combine(Android.OS.Environment.DirectoryPictures, "掌上车务");
 
@@ -60,8 +60,8 @@ namespace WapApp.Droid.WebViewExtension
             {
                 if (Android.App.Application.Context.CheckSelfPermission(Android.Manifest.Permission.ReadExternalStorage) != Android.Content.PM.Permission.Granted || Android.App.Application.Context.CheckSelfPermission(Android.Manifest.Permission.WriteExternalStorage) != Android.Content.PM.Permission.Granted)
                 {
-                    var flag1 = ActivityCompat.ShouldShowRequestPermissionRationale(MainActivity.Instance, Android.Manifest.Permission.WriteExternalStorage);
-                    if (flag1)
+                    var showRationale = ActivityCompat.ShouldShowRequestPermissionRationale(MainActivity.Instance, Android.Manifest.Permission.WriteExternalStorage);
+                    if (showRationale)
                     {
                         ActivityCompat.RequestPermissions(MainActivity.Instance, new string[] { Android.Manifest.Permission.ReadExternalStorage, Android.Manifest.Permission.WriteExternalStorage }, 999);
                         return false;
@@ -76,7 +76,7 @@ namespace WapApp.Droid.WebViewExtension
                 var storagePath = Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryPictures).ToString();
                 var storagePathStr = System.IO.Path.Combine(storagePath, "掌上车务");
                 Java.IO.File f = new Java.IO.File(storagePathStr);
-                var success = f.Mkdirs();
+                f.Mkdirs();
                 string fileName = $"IMG_{DateTime.Now.Ticks.ToString()}.jpg";
                 storagePathStr = System.IO.Path.Combine(storagePathStr, fileName);
                 
@@ -98,22 +98,22 @@ namespace WapApp.Droid.WebViewExtension
             var isSelectImage = acceptTypes.Any(x => x == ".selectimage");
             if (fileChooserParams.IsCaptureEnabled)
             {
-                ((Android.App.Activity)MainActivity.Instance).StartActivityForResult(cameraIntent, MainActivity.REQUEST_PHOTO_OR_IMAGE);
+                MainActivity.Instance.StartActivityForResult(cameraIntent, MainActivity.REQUEST_PHOTO_OR_IMAGE);
             }
             else if (isSelectImage)
             {
-                ((Android.App.Activity)MainActivity.Instance).StartActivityForResult(chooserIntent, MainActivity.REQUEST_PHOTO_OR_IMAGE);
+                MainActivity.Instance.StartActivityForResult(getContentIntent, MainActivity.REQUEST_PHOTO_OR_IMAGE);
             }
             else
             {
                 //Create the chooser intent
-                Intent chooserIntent2 = new Intent("android.intent.action.CHOOSER");
-                chooserIntent2.PutExtra("android.intent.extra.TITLE", "选择操作");
-                chooserIntent2.PutExtra("android.intent.extra.INTENT", chooserIntent);
-                chooserIntent2.PutExtra("android.intent.extra.INITIAL_INTENTS", new Intent[] { cameraIntent });
+                Intent chooserIntent = new Intent("android.intent.action.CHOOSER");
+                chooserIntent.PutExtra("android.intent.extra.TITLE", "选择操作");
+                chooserIntent.PutExtra("android.intent.extra.INTENT", getContentIntent);
+                chooserIntent.PutExtra("android.intent.extra.INITIAL_INTENTS", new Intent[] { cameraIntent });
 
                 //shows a popup for image capture or file selection
-                ((Android.App.Activity)MainActivity.Instance).StartActivityForResult(chooserIntent2, MainActivity.REQUEST_PHOTO_OR_IMAGE);
+                MainActivity.Instance.StartActivityForResult(chooserIntent, MainActivity.REQUEST_PHOTO_OR_IMAGE);
             }
             return true;
         }

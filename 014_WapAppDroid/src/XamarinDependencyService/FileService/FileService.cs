@@ -54,8 +54,8 @@ namespace WapApp.Droid.XamarinDependencyService.FileService
 
                     if (CurrentContext.CheckSelfPermission(Android.Manifest.Permission.ReadExternalStorage) != Android.Content.PM.Permission.Granted || CurrentContext.CheckSelfPermission(Android.Manifest.Permission.WriteExternalStorage) != Android.Content.PM.Permission.Granted)
                     {
-                        var flag1 = AndroidX.Core.App.ActivityCompat.ShouldShowRequestPermissionRationale(MainActivity.Instance, Android.Manifest.Permission.WriteExternalStorage);
-                        if (flag1)
+                        var showRationale = AndroidX.Core.App.ActivityCompat.ShouldShowRequestPermissionRationale(MainActivity.Instance, Android.Manifest.Permission.WriteExternalStorage);
+                        if (showRationale)
                         {
                             AndroidX.Core.App.ActivityCompat.RequestPermissions(MainActivity.Instance, new System.String[] { Android.Manifest.Permission.ReadExternalStorage, Android.Manifest.Permission.WriteExternalStorage }, 999);
                             return "";
@@ -70,7 +70,7 @@ namespace WapApp.Droid.XamarinDependencyService.FileService
                     string savePath = storagePathStr;
 
                     Java.IO.File f = new Java.IO.File(storagePathStr);
-                    var success = f.Mkdirs();
+                    f.Mkdirs();
                     //图片名字
                     storagePathStr = System.IO.Path.GetFullPath(System.IO.Path.Combine(storagePathStr, name));
                     string saveDirectory = System.IO.Path.GetFullPath(savePath).TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
