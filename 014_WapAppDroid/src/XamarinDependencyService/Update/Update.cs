@@ -32,7 +32,7 @@ namespace WapApp.Droid.XamarinDependencyService.Update
             alertDialog.Show();
 
             // 绑定进度控件
-            Android.Widget.ProgressBar ProgressBar = alertDialog.FindViewById<Android.Widget.ProgressBar>(Resource.Id.progress);
+            Android.Widget.ProgressBar progressBar = alertDialog.FindViewById<Android.Widget.ProgressBar>(Resource.Id.progress);
 
             double progress = 0;
 
@@ -46,8 +46,7 @@ namespace WapApp.Droid.XamarinDependencyService.Update
                 // 读取流
                 var stream = await response.Content.ReadAsStreamAsync();
 
-                string cacheDirectory = $"{Xamarin.Essentials.FileSystem.CacheDirectory}";
-                var backingFile = Path.Combine(cacheDirectory, $"1.apk");
+                var backingFile = Path.Combine(Xamarin.Essentials.FileSystem.CacheDirectory, "1.apk");
                 await using (var fileStream = File.Create(backingFile))
                 await using (stream)
                 {
@@ -56,13 +55,13 @@ namespace WapApp.Droid.XamarinDependencyService.Update
                     while ((length = await stream.ReadAsync(buffer, 0, buffer.Length)) != 0)
                     {
                         readLength += length;
-                        double _pregress = (double)readLength / (contentLength ?? 1) * 100;
-                        if (_pregress - 1 > progress || _pregress >= 100)
+                        double currentProgress = (double)readLength / (contentLength ?? 1) * 100;
+                        if (currentProgress - 1 > progress || currentProgress >= 100)
                         {
-                            progress = _pregress;
-                            ProgressBar.SetProgress((int)progress, true);
+                            progress = currentProgress;
+                            progressBar.SetProgress((int)progress, true);
                         }
-                        Android.Util.Log.Debug("下载", $"{_pregress}");
+                        Android.Util.Log.Debug("下载", $"{currentProgress}");
                         await fileStream.WriteAsync(buffer, 0, length);
                     }
                 }
@@ -71,7 +70,7 @@ namespace WapApp.Droid.XamarinDependencyService.Update
                 Java.IO.File f = new Java.IO.File(backingFile);
                 Intent intent = new Intent(Intent.ActionView);
                 intent.AddFlags(ActivityFlags.NewTask);
-                if ((int)Build.VERSION.SdkInt >= 24)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.N)
                 {
                     intent.AddFlags(ActivityFlags.GrantReadUriPermission);
                     Android.Net.Uri uri = AndroidX.Core.Content.FileProvider.GetUriForFile(Android.App.Application.Context, "com.mirobex.merchant.fileprovider", f);
@@ -83,7 +82,7 @@ namespace WapApp.Droid.XamarinDependencyService.Update
                 }
                 try
                 {
-                    //4. 启动界面
+                    //启动界面
                     Android.App.Application.Context.StartActivity(intent);
                 }
                 catch (Exception e)
@@ -95,19 +94,19 @@ namespace WapApp.Droid.XamarinDependencyService.Update
             catch (Exception ex)
             {
                 Android.Util.Log.Error("安装", "安装失败0 " + ex.Message);
-                Android.App.AlertDialog.Builder alertDialogBuilder2 = new Android.App.AlertDialog.Builder(Xamarin.Essentials.Platform.CurrentActivity);
-                alertDialogBuilder2.SetTitle("更新出错");
-                alertDialogBuilder2.SetMessage("是否打开浏览器下载更新？");
-                alertDialogBuilder2.SetPositiveButton("是", (senderAlert, args) =>
+                Android.App.AlertDialog.Builder errorDialogBuilder = new Android.App.AlertDialog.Builder(Xamarin.Essentials.Platform.CurrentActivity);
+                errorDialogBuilder.SetTitle("更新出错");
+                errorDialogBuilder.SetMessage("是否打开浏览器下载更新？");
+                errorDialogBuilder.SetPositiveButton("是", (senderAlert, args) =>
                 {
                     var uri = Android.Net.Uri.Parse(url);
                     var intent = new Intent(Intent.ActionView, uri);
                     intent.SetFlags(ActivityFlags.NewTask);
                     Android.App.Application.Context.StartActivity(intent);
                 });
-                alertDialogBuilder2.SetCancelable(false);
+                errorDialogBuilder.SetCancelable(false);
 
-                alertDialog = alertDialogBuilder2.Create();
+                alertDialog = errorDialogBuilder.Create();
                 alertDialog.Show();
             }
             Android.Util.Log.Debug("安装", $"去安装");
