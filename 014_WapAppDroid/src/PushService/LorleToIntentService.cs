@@ -63,15 +63,15 @@ namespace WapApp.Droid.PushService
         /// <summary>
         /// Called when a notification reaches the device; the fields are only logged.
         /// </summary>
-        public override void OnNotificationMessageArrived(Context p0, GTNotificationMessage p1)
+        public override void OnNotificationMessageArrived(Context context, GTNotificationMessage msg)
         {
-            string appid = p1.Appid;
-            string taskid = p1.TaskId;
-            string messageid = p1.MessageId;
-            string pkg = p1.PkgName;
-            string cid = p1.ClientId;
-            string title = p1.Title;
-            string content = p1.Content;
+            string appid = msg.Appid;
+            string taskid = msg.TaskId;
+            string messageid = msg.MessageId;
+            string pkg = msg.PkgName;
+            string cid = msg.ClientId;
+            string title = msg.Title;
+            string content = msg.Content;
 
             Log.Debug(TAG, "OnNotificationMessageArrived -> appid=" + appid
                            + ",taskid=" + taskid
@@ -82,15 +82,15 @@ namespace WapApp.Droid.PushService
                            + ",content=" + content);
         }
         //用户点击通知栏通知的回调处理方法。
-        public override void OnNotificationMessageClicked(Context p0, GTNotificationMessage p1)
+        public override void OnNotificationMessageClicked(Context context, GTNotificationMessage msg)
         {
-            string appid = p1.Appid;
-            string taskid = p1.TaskId;
-            string messageid = p1.MessageId;
-            string pkg = p1.PkgName;
-            string cid = p1.ClientId;
-            string title = p1.Title;
-            string content = p1.Content;
+            string appid = msg.Appid;
+            string taskid = msg.TaskId;
+            string messageid = msg.MessageId;
+            string pkg = msg.PkgName;
+            string cid = msg.ClientId;
+            string title = msg.Title;
+            string content = msg.Content;
 
             Log.Debug(TAG, "OnNotificationMessageClicked -> appid=" + appid
                            + ",taskid=" + taskid
