@@ -27,10 +27,10 @@ namespace WapApp
             var configurationGateway = DependencyService.Get<IConfiguration>().GetConfiguration("AppGateway");
             _configurationService = new WebService.Configuration.ConfigurationService(configurationGateway);
 
-            var carouselPageConfig = await _configurationService.GetAppConfigAsync();
-            if (carouselPageConfig != null)
+            var appConfig = await _configurationService.GetAppConfigAsync();
+            if (appConfig != null)
             {
-                HybridWebView.Uri = carouselPageConfig.WebViewUrl;
+                HybridWebView.Uri = appConfig.WebViewUrl;
                 HybridWebView.RegisterAction(async (command, jsonData, callbackFullName) => {
                     var handler = new HandleJsBridge(this, HybridWebView);
                     await handler.InvokeAction(command, jsonData, callbackFullName);
@@ -40,7 +40,7 @@ namespace WapApp
                     await handler.InvokeZenvivanAction(command, jsonData, callbackFullName);
                 });
 
-                await CheckForUpdateAsync(carouselPageConfig.Android);
+                await CheckForUpdateAsync(appConfig.Android);
             }
             else
             {
@@ -74,17 +74,7 @@ namespace WapApp
         private async Task CheckForUpdateAsync(GetAppConfigResult.AndroidApk androidApk)
         {
             VersionTracking.Track();
-            var isFirstLaunchEver = VersionTracking.IsFirstLaunchEver;
-            var isFirstLaunchForCurrentVersion = VersionTracking.IsFirstLaunchForCurrentVersion;
-            var isFirstLaunchForCurrentBuild = VersionTracking.IsFirstLaunchForCurrentBuild;
             var currentVersion = VersionTracking.CurrentVersion;
-            var currentBuild = VersionTracking.CurrentBuild;
-            var previousVersion = VersionTracking.PreviousVersion;
-            var previousBuild = VersionTracking.PreviousBuild;
-            var firstInstalledVersion = VersionTracking.FirstInstalledVersion;
-            var firstInstalledBuild = VersionTracking.FirstInstalledBuild;
-            var versionHistory = VersionTracking.VersionHistory;
-            var buildHistory = VersionTracking.BuildHistory;
             // min_version / target_version hold the result of comparing each against the local version
             int local_version = 0;
             int min_version = 0;

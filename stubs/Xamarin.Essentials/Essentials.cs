@@ -47,19 +47,8 @@ namespace Xamarin.Essentials
 
 		static string TrailFile => Path.Combine (FileSystem.AppDataDirectory, "xamarin.essentials.versiontracking");
 
-		public static bool IsFirstLaunchEver { get; private set; }
-		public static bool IsFirstLaunchForCurrentVersion { get; private set; }
-		public static bool IsFirstLaunchForCurrentBuild { get; private set; }
-
 		public static string CurrentVersion => PackageInfo.VersionName;
 		public static string CurrentBuild => PackageInfo.LongVersionCode.ToString ();
-
-		public static string PreviousVersion { get { Track (); return Previous (versions); } }
-		public static string PreviousBuild { get { Track (); return Previous (builds); } }
-		public static string FirstInstalledVersion { get { Track (); return versions.FirstOrDefault (); } }
-		public static string FirstInstalledBuild { get { Track (); return builds.FirstOrDefault (); } }
-		public static IEnumerable<string> VersionHistory { get { Track (); return versions.ToArray (); } }
-		public static IEnumerable<string> BuildHistory { get { Track (); return builds.ToArray (); } }
 
 		static Android.Content.PM.PackageInfo PackageInfo =>
 			Application.Context.PackageManager.GetPackageInfo (Application.Context.PackageName, 0);
@@ -72,16 +61,11 @@ namespace Xamarin.Essentials
 			var lines = File.Exists (TrailFile) ? File.ReadAllLines (TrailFile) : new string [0];
 			versions = lines.FirstOrDefault ()?.Split ('|', StringSplitOptions.RemoveEmptyEntries).ToList () ?? new List<string> ();
 			builds = lines.Skip (1).FirstOrDefault ()?.Split ('|', StringSplitOptions.RemoveEmptyEntries).ToList () ?? new List<string> ();
-			IsFirstLaunchEver = versions.Count == 0 && builds.Count == 0;
-			IsFirstLaunchForCurrentVersion = !versions.Contains (CurrentVersion);
-			if (IsFirstLaunchForCurrentVersion)
+			if (!versions.Contains (CurrentVersion))
 				versions.Add (CurrentVersion);
-			IsFirstLaunchForCurrentBuild = !builds.Contains (CurrentBuild);
-			if (IsFirstLaunchForCurrentBuild)
+			if (!builds.Contains (CurrentBuild))
 				builds.Add (CurrentBuild);
 			File.WriteAllLines (TrailFile, new [] { string.Join ("|", versions), string.Join ("|", builds) });
 		}
-
-		static string Previous (List<string> trail) => trail.Count >= 2 ? trail [trail.Count - 2] : null;
 	}
 }
