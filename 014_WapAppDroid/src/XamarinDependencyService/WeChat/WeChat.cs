@@ -48,7 +48,6 @@ namespace WapApp.Droid.XamarinDependencyService.WeChat
         public async Task SendMessageToWxImageAsync(SendMessageToWxSceneType scene, byte[] imageData)
         {
             // 将图片进行处理后生成对象
-            string storagePathStr = string.Empty;
 
             var backingFile = System.IO.Path.Combine($"{Xamarin.Essentials.FileSystem.CacheDirectory}", $"{DateTime.Now.Ticks}.jpg");
             await using (var stream = File.Create(backingFile))
@@ -58,13 +57,13 @@ namespace WapApp.Droid.XamarinDependencyService.WeChat
 
             Java.IO.File f = new Java.IO.File(backingFile);
 
-            storagePathStr = GetFileUri(Android.App.Application.Context, f);
+            string fileUri = GetFileUri(Android.App.Application.Context, f);
 
             Bitmap bitmap = await BitmapFactory.DecodeByteArrayAsync(imageData, 0, imageData.Length);
 
             Com.Tencent.MM.Opensdk.Modelmsg.WXImageObject imgObj = new Com.Tencent.MM.Opensdk.Modelmsg.WXImageObject();
 
-            imgObj.ImagePath = storagePathStr;
+            imgObj.ImagePath = fileUri;
 
             Com.Tencent.MM.Opensdk.Modelmsg.WXMediaMessage msg = new Com.Tencent.MM.Opensdk.Modelmsg.WXMediaMessage();
             msg.MyMediaObject = imgObj;
