@@ -106,11 +106,3 @@ namespace Android.App
 	{
 	}
 }
-
-namespace Android.Content
-{
-	public class ActivityNotFoundException : Android.Util.AndroidException
-	{
-		public ActivityNotFoundException (string? message) : base (message) { }
-	}
-}

@@ -46,4 +46,9 @@ namespace Android.Content
 
 		internal void Attach (Context? @base) => AttachBaseContext (@base);
 	}
+
+	public class ActivityNotFoundException : Android.Util.AndroidException
+	{
+		public ActivityNotFoundException (string? message) : base (message) { }
+	}
 }
