@@ -1,6 +1,6 @@
 // Stand-in for Android.App.AlertDialog of Mono.Android: a shown dialog prints its title, message and
 // buttons ("dialog> ...") and stays on screen until a button is pressed (Instrumentation.PressDialogButton)
-// or it is dismissed.
+// or it is dismissed ("dialog> <title> closed").
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,8 +33,11 @@ namespace Android.App
 
 		public void Dismiss ()
 		{
+			bool shown;
 			lock (showing)
-				showing.Remove (this);
+				shown = showing.Remove (this);
+			if (shown)
+				Console.WriteLine ($"dialog> {title} closed");
 		}
 
 		public bool IsShowing { get { lock (showing) return showing.Contains (this); } }
