@@ -50,6 +50,7 @@ namespace WapApp.Tests
             phone.WaitFor("progress> 100");
             var start = phone.WaitFor("start> Intent { act=android.intent.action.VIEW dat=content://com.mirobex.merchant.fileprovider/cache/1.apk typ=application/vnd.android.package-archive");
             Assert.Contains("flg=0x10000001", start);
+            phone.WaitFor("dialog> 正在下载 closed");
         }
 
         [Fact]

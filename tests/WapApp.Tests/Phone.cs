@@ -49,9 +49,9 @@ namespace WapApp.Tests
 
         /// <summary>Starts the app with the Gateway up (or down) answering the given update config.</summary>
         public static Phone Start(string installId = null, string launchParameters = null, bool gatewayUp = true,
-            string minVersion = "1.0.0", string targetVersion = "1.0.0", bool forced = false)
+            string minVersion = "1.0.0", string targetVersion = "1.0.0", bool forced = false, string apkUrl = "http://127.0.0.1:18080/app.apk")
         {
-            WriteConfig(minVersion, targetVersion, forced);
+            WriteConfig(minVersion, targetVersion, forced, apkUrl);
             if (!gatewayUp)
                 StopGateway();
             else if (gateway == null)
@@ -77,12 +77,12 @@ namespace WapApp.Tests
             });
         }
 
-        static void WriteConfig(string minVersion, string targetVersion, bool forced)
+        static void WriteConfig(string minVersion, string targetVersion, bool forced, string apkUrl)
         {
             var config = new JObject
             {
                 ["WebViewUrl"] = "http://127.0.0.1:18080/index.html",
-                ["AndroidApk"] = new JObject { ["MinVersion"] = minVersion, ["TargetVersion"] = targetVersion, ["Forced"] = forced, ["Url"] = "http://127.0.0.1:18080/app.apk" },
+                ["AndroidApk"] = new JObject { ["MinVersion"] = minVersion, ["TargetVersion"] = targetVersion, ["Forced"] = forced, ["Url"] = apkUrl },
             };
             File.WriteAllText(Path.Combine(gatewayFolder, "appconfig.json"), config.ToString());
         }

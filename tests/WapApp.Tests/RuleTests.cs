@@ -30,15 +30,19 @@ namespace WapApp.Tests
                 Assert.EndsWith("现在去更新？ " + buttons, dialog);
         }
 
-        [Fact]
-        public void FailedDownloadOffersTheBrowser()
+        [Theory]
+        [InlineData(false, "http://127.0.0.1:18080/app.apk")]       // the gateway is down
+        [InlineData(true, "http://127.0.0.1:18080/no-such.apk")]    // the apk is not there (404)
+        public void FailedDownloadOffersTheBrowser(bool gatewayUp, string apkUrl)
         {
-            var phone = Phone.Start(targetVersion: "1.0.1").Ready();
-            Phone.StopGateway();
+            var phone = Phone.Start(targetVersion: "1.0.1", apkUrl: apkUrl).Ready();
+            if (!gatewayUp)
+                Phone.StopGateway();
             phone.Press("立即更新");
             phone.WaitFor("dialog> 更新出错 | 是否打开浏览器下载更新？ [是]");
+            phone.WaitFor("dialog> 正在下载 closed");
             phone.Press("是");
-            phone.WaitFor("start> Intent { act=android.intent.action.VIEW dat=http://127.0.0.1:18080/app.apk");
+            phone.WaitFor("start> Intent { act=android.intent.action.VIEW dat=" + apkUrl);
         }
 
         [Fact]

@@ -41,6 +41,7 @@ namespace WapApp.Droid.XamarinDependencyService.Update
             try
             {
                 var response = await httpClient.GetAsync(url, HttpCompletionOption.ResponseHeadersRead);
+                response.EnsureSuccessStatusCode();
                 // 获取长度
                 long? contentLength = response.Content.Headers.ContentLength;
                 // 读取流
@@ -66,6 +67,7 @@ namespace WapApp.Droid.XamarinDependencyService.Update
                     }
                 }
                 Android.Util.Log.Debug("下载", $"文件是否存在 {backingFile},{System.IO.File.Exists(backingFile)}");
+                alertDialog.Dismiss();
                 // 安装
                 Java.IO.File f = new Java.IO.File(backingFile);
                 Intent intent = new Intent(Intent.ActionView);
@@ -94,6 +96,7 @@ namespace WapApp.Droid.XamarinDependencyService.Update
             catch (Exception ex)
             {
                 Android.Util.Log.Error("安装", "安装失败0 " + ex.Message);
+                alertDialog.Dismiss();
                 Android.App.AlertDialog.Builder errorDialogBuilder = new Android.App.AlertDialog.Builder(Xamarin.Essentials.Platform.CurrentActivity);
                 errorDialogBuilder.SetTitle("更新出错");
                 errorDialogBuilder.SetMessage("是否打开浏览器下载更新？");
